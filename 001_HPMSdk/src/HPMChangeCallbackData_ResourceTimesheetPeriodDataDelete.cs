@@ -1,0 +1,211 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace HPMSdk
+{
+	public class HPMChangeCallbackData_ResourceTimesheetPeriodDataDelete : ICloneable
+	{
+		public bool m_bChangeInitiatedFromThisSession;
+
+		public HPMUniqueID m_ChangedByResourceID;
+
+		public HPMUniqueID m_ChangedByImpersonatedResourceID;
+
+		public HPMUniqueID m_ResourceID;
+
+		public ulong m_Date;
+
+		public HPMChangeCallbackData_ResourceTimesheetPeriodDataDelete()
+		{
+			HPMUniqueID changedByResourceID = new HPMUniqueID();
+			this.m_ChangedByResourceID = changedByResourceID;
+			HPMUniqueID changedByImpersonatedResourceID = new HPMUniqueID();
+			this.m_ChangedByImpersonatedResourceID = changedByImpersonatedResourceID;
+			this.m_ResourceID = new HPMUniqueID();
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public static bool operator ==(HPMChangeCallbackData_ResourceTimesheetPeriodDataDelete _Left, HPMChangeCallbackData_ResourceTimesheetPeriodDataDelete _Right)
+		{
+			bool result;
+			if ((object)_Right == null)
+			{
+				result = ((object)_Left == null);
+			}
+			else
+			{
+				if ((object)_Left == null)
+				{
+					result = false;
+				}
+				else
+				{
+					if (_Left.m_bChangeInitiatedFromThisSession != _Right.m_bChangeInitiatedFromThisSession)
+					{
+						result = false;
+					}
+					else
+					{
+						if (_Left.m_ChangedByResourceID != _Right.m_ChangedByResourceID)
+						{
+							result = false;
+						}
+						else
+						{
+							if (_Left.m_ChangedByImpersonatedResourceID != _Right.m_ChangedByImpersonatedResourceID)
+							{
+								result = false;
+							}
+							else
+							{
+								if (_Left.m_ResourceID != _Right.m_ResourceID)
+								{
+									result = false;
+								}
+								else
+								{
+									if (_Left.m_Date != _Right.m_Date)
+									{
+										result = false;
+									}
+									else
+									{
+										result = true;
+									}
+								}
+							}
+						}
+					}
+				}
+			}
+			return result;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public static bool operator !=(HPMChangeCallbackData_ResourceTimesheetPeriodDataDelete _Left, HPMChangeCallbackData_ResourceTimesheetPeriodDataDelete _Right)
+		{
+			return !(_Left == _Right);
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public static bool operator <(HPMChangeCallbackData_ResourceTimesheetPeriodDataDelete _Left, HPMChangeCallbackData_ResourceTimesheetPeriodDataDelete _Right)
+		{
+			bool result;
+			if ((object)_Left == null)
+			{
+				result = ((object)_Right != null);
+			}
+			else
+			{
+				if ((object)_Right == null)
+				{
+					result = false;
+				}
+				else
+				{
+					if (!_Left.m_bChangeInitiatedFromThisSession && _Right.m_bChangeInitiatedFromThisSession)
+					{
+						result = true;
+					}
+					else
+					{
+						if (_Left.m_bChangeInitiatedFromThisSession != _Right.m_bChangeInitiatedFromThisSession)
+						{
+							result = false;
+						}
+						else
+						{
+							if (_Left.m_ChangedByResourceID < _Right.m_ChangedByResourceID)
+							{
+								result = true;
+							}
+							else
+							{
+								if (_Left.m_ChangedByResourceID > _Right.m_ChangedByResourceID)
+								{
+									result = false;
+								}
+								else
+								{
+									if (_Left.m_ChangedByImpersonatedResourceID < _Right.m_ChangedByImpersonatedResourceID)
+									{
+										result = true;
+									}
+									else
+									{
+										if (_Left.m_ChangedByImpersonatedResourceID > _Right.m_ChangedByImpersonatedResourceID)
+										{
+											result = false;
+										}
+										else
+										{
+											if (_Left.m_ResourceID < _Right.m_ResourceID)
+											{
+												result = true;
+											}
+											else
+											{
+												if (_Left.m_ResourceID > _Right.m_ResourceID)
+												{
+													result = false;
+												}
+												else
+												{
+													if (_Left.m_Date < _Right.m_Date)
+													{
+														result = true;
+													}
+													else
+													{
+														if (_Left.m_Date > _Right.m_Date)
+														{
+															result = false;
+														}
+														else
+														{
+															result = false;
+														}
+													}
+												}
+											}
+										}
+									}
+								}
+							}
+						}
+					}
+				}
+			}
+			return result;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public static bool operator >(HPMChangeCallbackData_ResourceTimesheetPeriodDataDelete _Left, HPMChangeCallbackData_ResourceTimesheetPeriodDataDelete _Right)
+		{
+			return _Right < _Left;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public static bool operator <=(HPMChangeCallbackData_ResourceTimesheetPeriodDataDelete _Left, HPMChangeCallbackData_ResourceTimesheetPeriodDataDelete _Right)
+		{
+			return !(_Right < _Left);
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public static bool operator >=(HPMChangeCallbackData_ResourceTimesheetPeriodDataDelete _Left, HPMChangeCallbackData_ResourceTimesheetPeriodDataDelete _Right)
+		{
+			return !(_Left < _Right);
+		}
+
+		public virtual object Clone()
+		{
+			HPMChangeCallbackData_ResourceTimesheetPeriodDataDelete clone = new HPMChangeCallbackData_ResourceTimesheetPeriodDataDelete();
+			clone.m_bChangeInitiatedFromThisSession = this.m_bChangeInitiatedFromThisSession;
+			clone.m_ChangedByResourceID = (HPMUniqueID)this.m_ChangedByResourceID.Clone();
+			clone.m_ChangedByImpersonatedResourceID = (HPMUniqueID)this.m_ChangedByImpersonatedResourceID.Clone();
+			clone.m_ResourceID = (HPMUniqueID)this.m_ResourceID.Clone();
+			clone.m_Date = this.m_Date;
+			return clone;
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace HPMSdk
+{
+	//
+	// Class HPMTaskAttachedDocuments
+	//
+	public class HPMTaskAttachedDocuments
+	{
+		public HPMTaskAttachedDocumentsEntry[] m_AttachedDocuments = new HPMTaskAttachedDocumentsEntry[0];
+	}
+};

@@ -1,0 +1,10 @@
+namespace HPMSdk
+{
+	//
+	// Class HPMTaskTimeZones
+	//
+	public class HPMTaskTimeZones
+	{
+		public HPMTaskTimeZonesZone[] m_Zones = new HPMTaskTimeZonesZone[0];
+	}
+};

@@ -1,0 +1,120 @@
+namespace HPMSdk
+{
+    using System;
+
+    public class HPMChangeCallbackData_TaskLastExitWorkflowStatusChange : ICloneable
+    {
+        public bool m_bChangeInitiatedFromThisSession;
+        public HPMUniqueID m_ChangedByResourceID;
+        public HPMUniqueID m_ChangedByImpersonatedResourceID;
+        public HPMUniqueID m_TaskID;
+        public uint m_WorkflowID;
+        public uint m_WorkflowObjectID;
+
+        public HPMChangeCallbackData_TaskLastExitWorkflowStatusChange()
+        {
+            this.m_ChangedByResourceID = new HPMUniqueID();
+            this.m_ChangedByImpersonatedResourceID = new HPMUniqueID();
+            this.m_TaskID = new HPMUniqueID();
+        }
+
+        public static bool operator ==(HPMChangeCallbackData_TaskLastExitWorkflowStatusChange _Left, HPMChangeCallbackData_TaskLastExitWorkflowStatusChange _Right)
+        {
+            if ((object) _Right == null)
+            {
+                return ((object) _Left == null);
+            }
+            if ((object) _Left == null)
+            {
+                return false;
+            }
+            return (((((_Left.m_bChangeInitiatedFromThisSession == _Right.m_bChangeInitiatedFromThisSession) && (_Left.m_ChangedByResourceID == _Right.m_ChangedByResourceID)) && (((_Left.m_ChangedByImpersonatedResourceID == _Right.m_ChangedByImpersonatedResourceID) && (_Left.m_TaskID == _Right.m_TaskID)) && (_Left.m_WorkflowID == _Right.m_WorkflowID))) && (_Left.m_WorkflowObjectID == _Right.m_WorkflowObjectID)));
+        }
+
+        public static bool operator !=(HPMChangeCallbackData_TaskLastExitWorkflowStatusChange _Left, HPMChangeCallbackData_TaskLastExitWorkflowStatusChange _Right)
+        {
+            return !(_Left == _Right);
+        }
+
+        public static bool operator <(HPMChangeCallbackData_TaskLastExitWorkflowStatusChange _Left, HPMChangeCallbackData_TaskLastExitWorkflowStatusChange _Right)
+        {
+            if (_Left == null)
+            {
+                return (_Right != null);
+            }
+            if (_Right == null)
+            {
+                return false;
+            }
+            if (!_Left.m_bChangeInitiatedFromThisSession && _Right.m_bChangeInitiatedFromThisSession)
+            {
+                return true;
+            }
+            if (_Left.m_bChangeInitiatedFromThisSession && !_Right.m_bChangeInitiatedFromThisSession)
+            {
+                return false;
+            }
+            if (_Left.m_ChangedByResourceID < _Right.m_ChangedByResourceID)
+            {
+                return true;
+            }
+            if (_Left.m_ChangedByResourceID > _Right.m_ChangedByResourceID)
+            {
+                return false;
+            }
+            if (_Left.m_ChangedByImpersonatedResourceID < _Right.m_ChangedByImpersonatedResourceID)
+            {
+                return true;
+            }
+            if (_Left.m_ChangedByImpersonatedResourceID > _Right.m_ChangedByImpersonatedResourceID)
+            {
+                return false;
+            }
+            if (_Left.m_TaskID < _Right.m_TaskID)
+            {
+                return true;
+            }
+            if (_Left.m_TaskID > _Right.m_TaskID)
+            {
+                return false;
+            }
+            if (_Left.m_WorkflowID < _Right.m_WorkflowID)
+            {
+                return true;
+            }
+            if (_Left.m_WorkflowID > _Right.m_WorkflowID)
+            {
+                return false;
+            }
+            if (_Left.m_WorkflowObjectID < _Right.m_WorkflowObjectID)
+            {
+                return true;
+            }
+            if (_Left.m_WorkflowObjectID > _Right.m_WorkflowObjectID)
+            {
+                return false;
+            }
+            return false;
+        }
+
+        public static bool operator >(HPMChangeCallbackData_TaskLastExitWorkflowStatusChange _Left, HPMChangeCallbackData_TaskLastExitWorkflowStatusChange _Right)
+        {
+            return (_Right < _Left);
+        }
+
+        public static bool operator <=(HPMChangeCallbackData_TaskLastExitWorkflowStatusChange _Left, HPMChangeCallbackData_TaskLastExitWorkflowStatusChange _Right)
+        {
+            return !(_Right < _Left);
+        }
+
+        public static bool operator >=(HPMChangeCallbackData_TaskLastExitWorkflowStatusChange _Left, HPMChangeCallbackData_TaskLastExitWorkflowStatusChange _Right)
+        {
+            return !(_Left < _Right);
+        }
+
+        public virtual object Clone()
+        {
+            return new HPMChangeCallbackData_TaskLastExitWorkflowStatusChange { m_bChangeInitiatedFromThisSession = this.m_bChangeInitiatedFromThisSession, m_ChangedByResourceID = (HPMUniqueID) this.m_ChangedByResourceID.Clone(), m_ChangedByImpersonatedResourceID = (HPMUniqueID) this.m_ChangedByImpersonatedResourceID.Clone(), m_TaskID = (HPMUniqueID) this.m_TaskID.Clone(), m_WorkflowID = this.m_WorkflowID, m_WorkflowObjectID = this.m_WorkflowObjectID };
+        }
+    }
+}

@@ -1,0 +1,93 @@
+using System;
+
+namespace HPMSdk
+{
+	public partial class HPMDynamicCustomSettingsContext : ICloneable, IDisposable
+	{
+		private HPMHelper_RefOriginalObject m_RefOrigObject;
+		private CManagedSharedPtr m_pContainer;
+
+		internal unsafe global::HPMDynamicCustomSettingsContext* GetOriginalObject()
+		{
+			if (m_RefOrigObject.m_pRef != null)
+			{
+				return (global::HPMDynamicCustomSettingsContext*) m_RefOrigObject.m_pRef->m_pPtr;
+			}
+
+			return null;
+		}
+
+		public static bool operator !=(HPMDynamicCustomSettingsContext _Left, HPMDynamicCustomSettingsContext _Right)
+		{
+			return !(_Left == _Right);
+		}
+
+		public static bool operator >(HPMDynamicCustomSettingsContext _Left, HPMDynamicCustomSettingsContext _Right)
+		{
+			return _Right < _Left;
+		}
+
+		public static bool operator <=(HPMDynamicCustomSettingsContext _Left, HPMDynamicCustomSettingsContext _Right)
+		{
+			return !(_Right < _Left);
+		}
+
+		public static bool operator >=(HPMDynamicCustomSettingsContext _Left, HPMDynamicCustomSettingsContext _Right)
+		{
+			return !(_Left < _Right);
+		}
+
+		public virtual unsafe Object Clone()
+		{
+			HPMDynamicCustomSettingsContext dynamicCustomSettingsContext = new HPMDynamicCustomSettingsContext();
+			dynamicCustomSettingsContext.m_pContainer.op_Assign(m_pContainer);
+			dynamicCustomSettingsContext.m_RefOrigObject.m_pRef = m_RefOrigObject.m_pRef;
+
+			if (dynamicCustomSettingsContext.m_RefOrigObject.m_pRef != null)
+			{
+				Module1.InterlockedIncrement((int*) dynamicCustomSettingsContext.m_RefOrigObject.m_pRef);
+			}
+
+			return dynamicCustomSettingsContext;
+		}
+
+		public void Destroy()
+		{
+		}
+
+		protected virtual void Dispose(bool _bDisposing)
+		{
+			if (_bDisposing)
+			{
+				try
+				{
+
+				}
+				finally
+				{
+					try
+					{
+						m_pContainer.Dispose();
+					}
+					finally
+					{
+						try
+						{
+							m_RefOrigObject.Dispose();
+						}
+						finally
+						{
+
+						}
+					}
+				}
+			}
+		}
+
+		public void Dispose()
+		{
+			Dispose(true);
+			GC.SuppressFinalize(this);
+		}
+	}
+}

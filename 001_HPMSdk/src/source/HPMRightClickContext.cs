@@ -1,0 +1,93 @@
+using System;
+
+namespace HPMSdk
+{
+	public partial class HPMRightClickContext : ICloneable, IDisposable
+	{
+		private HPMHelper_RefOriginalObject m_RefOrigObject;
+		private CManagedSharedPtr m_pContainer;
+
+		internal unsafe global::HPMRightClickContext* GetOriginalObject()
+		{
+			if (m_RefOrigObject.m_pRef != null)
+			{
+				return (global::HPMRightClickContext*) m_RefOrigObject.m_pRef->m_pPtr;
+			}
+
+			return null;
+		}
+
+		public static bool operator !=(HPMRightClickContext _Left, HPMRightClickContext _Right)
+		{
+			return !(_Left == _Right);
+		}
+
+		public static bool operator >(HPMRightClickContext _Left, HPMRightClickContext _Right)
+		{
+			return _Right < _Left;
+		}
+
+		public static bool operator <=(HPMRightClickContext _Left, HPMRightClickContext _Right)
+		{
+			return !(_Right < _Left);
+		}
+
+		public static bool operator >=(HPMRightClickContext _Left, HPMRightClickContext _Right)
+		{
+			return !(_Left < _Right);
+		}
+
+		public virtual unsafe Object Clone()
+		{
+			HPMRightClickContext rightClickContext = new HPMRightClickContext();
+			rightClickContext.m_pContainer.op_Assign(m_pContainer);
+			rightClickContext.m_RefOrigObject.m_pRef = m_RefOrigObject.m_pRef;
+
+			if (rightClickContext.m_RefOrigObject.m_pRef != null)
+			{
+				Module1.InterlockedIncrement((int*) rightClickContext.m_RefOrigObject.m_pRef);
+			}
+
+			return rightClickContext;
+		}
+
+		public void Destroy()
+		{
+		}
+
+		protected virtual void Dispose(bool _bDisposing)
+		{
+			if (_bDisposing)
+			{
+				try
+				{
+
+				}
+				finally
+				{
+					try
+					{
+						m_pContainer.Dispose();
+					}
+					finally
+					{
+						try
+						{
+							m_RefOrigObject.Dispose();
+						}
+						finally
+						{
+
+						}
+					}
+				}
+			}
+		}
+
+		public void Dispose()
+		{
+			Dispose(true);
+			GC.SuppressFinalize(this);
+		}
+	}
+}

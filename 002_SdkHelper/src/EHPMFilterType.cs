@@ -1,0 +1,38 @@
+namespace NorraNex
+{
+	public enum EHPMFilterType
+	{
+		NewVersionOfSDKRequired = 0,
+		None = 1,
+		Incompleted = 2,
+		Completed = 3,
+		InProgress = 4,
+		Overdue = 5,
+		NotStartedYet = 6,
+		ResourcesOverallocation = 7,
+		ResourcesUnderallocation = 8,
+		ResourcesGaps = 9,
+		ResourcesWorkingNow = 10,
+		ResourcesFreeNow = 11,
+		OutOfOffice = 12,
+		NotAssigned = 13,
+		MilestoneOverdue = 14,
+		AreMilestone = 15,
+		AreMilestonePast = 16,
+		AreMilestoneFuture = 17,
+		AreSprints = 18,
+		AreBacklogItems = 19,
+		HaveAgileStatusNotDone = 20,
+		HaveAgileStatusInProgress = 21,
+		HaveAgileStatusCompleted = 22,
+		HaveAgileStatusBlocked = 23,
+		HaveAgileStatusDeleted = 24,
+		VacationTasks = 25,
+		UserStories = 26,
+		AssignedToMe = 27,
+		CanStartNow = 28,
+		IsOngoingWork = 29,
+		IsArchived = 30,
+		IsDeleted = 31,
+	}
+}

@@ -1,0 +1,9 @@
+namespace NorraNex
+{
+	public enum EHPMProjectDefaultEditorMode
+	{
+		NewVersionOfSDKRequired = 0,
+		TaskScheduling = 1,
+		Agile = 2,
+	}
+}

@@ -1,0 +1,9 @@
+namespace NorraNex
+{
+	public enum EHPMProjectWorkflowConnectionSite
+	{
+		NewVersionOfSDKRequired = 0,
+		Top = 1,
+		Bottom = 2,
+	}
+}

@@ -1,0 +1,8 @@
+namespace NorraNex
+{
+	public enum EHPMProjectWorkflowEnumObjectType
+	{
+		Dependencies = 0,
+		Dependents = 1,
+	}
+}

@@ -1,0 +1,11 @@
+namespace NorraNex
+{
+	public enum EHPMSDKAdvanced
+	{
+		#region -
+
+		LowestSupportedVersion = 33537,
+
+		#endregion
+	}
+}

@@ -1,0 +1,9 @@
+namespace NorraNex
+{
+	public enum EHPMSDKSyncMethod
+	{
+		NewVersionOfSDKRequired = 0,
+		AllMemberProjects = 1,
+		AllProjects = 2,
+	}
+}

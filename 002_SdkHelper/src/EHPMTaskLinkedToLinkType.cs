@@ -1,0 +1,8 @@
+namespace NorraNex
+{
+	public enum EHPMTaskLinkedToLinkType
+	{
+		NewVersionOfSDKRequired = 0,
+		TaskItemOrBug = 1,
+	}
+}

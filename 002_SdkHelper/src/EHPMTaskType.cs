@@ -1,0 +1,9 @@
+namespace NorraNex
+{
+	public enum EHPMTaskType
+	{
+		NewVersionOfSDKRequired = 0,
+		Planned = 1,
+		Milestone = 2,
+	}
+}

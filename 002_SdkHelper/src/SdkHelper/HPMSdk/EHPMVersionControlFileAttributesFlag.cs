@@ -1,0 +1,9 @@
+namespace HPMSdk
+{
+  public enum EHPMVersionControlFileAttributesFlag : uint
+  {
+    None = 0,
+    Directory = 1,
+  };
+
+}

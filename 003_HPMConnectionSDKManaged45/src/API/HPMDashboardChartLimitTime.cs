@@ -1,0 +1,104 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace NorraNex
+{
+	public class HPMDashboardChartLimitTime : ICloneable
+	{
+		public ulong m_Start;
+
+		public ulong m_End;
+
+		public HPMDashboardChartLimitTime()
+		{
+			m_Start = 0uL;
+			m_End = 0uL;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public static bool operator == (HPMDashboardChartLimitTime _Left, HPMDashboardChartLimitTime _Right)
+		{
+			if ((object)_Right == null)
+			{
+				return (object)_Left == null;
+			}
+			if ((object)_Left == null)
+			{
+				return false;
+			}
+			if (_Left.m_Start != _Right.m_Start)
+			{
+				return false;
+			}
+			int result;
+			if (_Left.m_End == _Right.m_End)
+			{
+				result = 1;
+			}
+			else
+			{
+				result = 0;
+			}
+			return result != 0;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public static bool operator != (HPMDashboardChartLimitTime _Left, HPMDashboardChartLimitTime _Right)
+		{
+			return !(_Left == _Right);
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public static bool operator < (HPMDashboardChartLimitTime _Left, HPMDashboardChartLimitTime _Right)
+		{
+			if ((object)_Left == null)
+			{
+				return (object)_Right != null;
+			}
+			if ((object)_Right == null)
+			{
+				return false;
+			}
+
+			if (_Left.m_Start < _Right.m_Start)
+			{
+				return true;
+			}
+			if (_Left.m_Start > _Right.m_Start)
+			{
+				return false;
+			}
+			if (_Left.m_End < _Right.m_End)
+			{
+				return true;
+			}
+			return false;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public static bool operator > (HPMDashboardChartLimitTime _Left, HPMDashboardChartLimitTime _Right)
+		{
+			return _Right < _Left;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public static bool operator <= (HPMDashboardChartLimitTime _Left, HPMDashboardChartLimitTime _Right)
+		{
+			return !(_Right < _Left);
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public static bool operator >= (HPMDashboardChartLimitTime _Left, HPMDashboardChartLimitTime _Right)
+		{
+			return !(_Left < _Right);
+		}
+
+		public virtual object Clone()
+		{
+			var hPMDashboardChartLimitTime = new HPMDashboardChartLimitTime();
+			hPMDashboardChartLimitTime.m_Start = m_Start;
+			hPMDashboardChartLimitTime.m_End = m_End;
+			return hPMDashboardChartLimitTime;
+		}
+	}
+}

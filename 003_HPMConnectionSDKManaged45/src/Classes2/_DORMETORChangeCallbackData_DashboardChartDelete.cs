@@ -1,0 +1,135 @@
+using System;
+using NorraNex;
+
+namespace NorraNex
+{
+    public class DORMETORChangeCallbackData_DashboardChartDelete : ICloneable
+    {
+        public bool m_bChangeInitiatedFromThisSession;
+        public DORMETORUniqueID m_ChangedByResourceID;
+        public DORMETORUniqueID m_ChangedByImpersonatedResourceID;
+        public DORMETORUniqueID m_ChartID;
+        public DORMETORUniqueID m_PageID;
+        public DORMETORChangeCallbackData_DashboardChartDelete()
+        {
+            this.m_ChangedByResourceID = new DORMETORUniqueID();
+            this.m_ChangedByImpersonatedResourceID = new DORMETORUniqueID();
+            this.m_ChartID = new DORMETORUniqueID();
+            this.m_PageID = new DORMETORUniqueID();
+        }
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public static bool operator ==(DORMETORChangeCallbackData_DashboardChartDelete _Left, DORMETORChangeCallbackData_DashboardChartDelete _Right)
+        {
+            if (object.ReferenceEquals(_Right, null))
+            {
+                return object.ReferenceEquals(_Left, null);
+            }
+            else if (object.ReferenceEquals(_Left, null))
+            {
+                return false;
+            }
+            if (_Left.m_bChangeInitiatedFromThisSession != _Right.m_bChangeInitiatedFromThisSession)
+            {
+                return false;
+            }
+            if (_Left.m_ChangedByResourceID != _Right.m_ChangedByResourceID)
+            {
+                return false;
+            }
+            if (_Left.m_ChangedByImpersonatedResourceID != _Right.m_ChangedByImpersonatedResourceID)
+            {
+                return false;
+            }
+            if (_Left.m_ChartID != _Right.m_ChartID)
+            {
+                return false;
+            }
+            if (_Left.m_PageID != _Right.m_PageID)
+            {
+                return false;
+            }
+            return true;
+        }
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public static bool operator !=(DORMETORChangeCallbackData_DashboardChartDelete _Left, DORMETORChangeCallbackData_DashboardChartDelete _Right)
+        {
+            return ! (_Left == _Right);
+        }
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public static bool operator <(DORMETORChangeCallbackData_DashboardChartDelete _Left, DORMETORChangeCallbackData_DashboardChartDelete _Right)
+        {
+            if (object.ReferenceEquals(_Left, null))
+            {
+                return !object.ReferenceEquals(_Right, null);
+            }
+            else if (object.ReferenceEquals(_Right, null))
+            {
+                return false;
+            }
+            byte leftFlag = (byte)(_Left.m_bChangeInitiatedFromThisSession ? 1 : 0);
+            byte rightFlag = (byte)(_Right.m_bChangeInitiatedFromThisSession ? 1 : 0);
+            if (leftFlag < rightFlag)
+            {
+                return true;
+            }
+            if (leftFlag > rightFlag)
+            {
+                return false;
+            }
+            if (_Left.m_ChangedByResourceID < _Right.m_ChangedByResourceID)
+            {
+                return true;
+            }
+            if (_Left.m_ChangedByResourceID > _Right.m_ChangedByResourceID)
+            {
+                return false;
+            }
+            if (_Left.m_ChangedByImpersonatedResourceID < _Right.m_ChangedByImpersonatedResourceID)
+            {
+                return true;
+            }
+            if (_Left.m_ChangedByImpersonatedResourceID > _Right.m_ChangedByImpersonatedResourceID)
+            {
+                return false;
+            }
+            if (_Left.m_ChartID < _Right.m_ChartID)
+            {
+                return true;
+            }
+            if (_Left.m_ChartID > _Right.m_ChartID)
+            {
+                return false;
+            }
+            if (_Left.m_PageID < _Right.m_PageID)
+            {
+                return true;
+            }
+            return false;
+        }
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public static bool operator >(DORMETORChangeCallbackData_DashboardChartDelete _Left, DORMETORChangeCallbackData_DashboardChartDelete _Right)
+        {
+            return _Right < _Left;
+        }
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public static bool operator <=(DORMETORChangeCallbackData_DashboardChartDelete _Left, DORMETORChangeCallbackData_DashboardChartDelete _Right)
+        {
+            return ! (_Right < _Left);
+        }
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public static bool operator >=(DORMETORChangeCallbackData_DashboardChartDelete _Left, DORMETORChangeCallbackData_DashboardChartDelete _Right)
+        {
+            return ! (_Left < _Right);
+        }
+        public virtual object Clone()
+        {
+            DORMETORChangeCallbackData_DashboardChartDelete r = new DORMETORChangeCallbackData_DashboardChartDelete();
+            r.m_bChangeInitiatedFromThisSession = this.m_bChangeInitiatedFromThisSession;
+            r.m_ChangedByResourceID = (DORMETORUniqueID)this.m_ChangedByResourceID.Clone();
+            r.m_ChangedByImpersonatedResourceID = (DORMETORUniqueID)this.m_ChangedByImpersonatedResourceID.Clone();
+            r.m_ChartID = (DORMETORUniqueID)this.m_ChartID.Clone();
+            r.m_PageID = (DORMETORUniqueID)this.m_PageID.Clone();
+            return r;
+        }
+    }
+}

@@ -1,0 +1,120 @@
+using System;
+using NorraNex;
+
+namespace NorraNex
+{
+    public class DORMETORChangeCallbackData_DashboardPresentationConfigurationChange : ICloneable
+    {
+        public bool m_bChangeInitiatedFromThisSession;
+        public DORMETORUniqueID m_ChangedByResourceID;
+        public DORMETORUniqueID m_ChangedByImpersonatedResourceID;
+        public DORMETORUniqueID m_ChartID;
+        public DORMETORChangeCallbackData_DashboardPresentationConfigurationChange()
+        {
+            this.m_ChangedByResourceID = new DORMETORUniqueID();
+            this.m_ChangedByImpersonatedResourceID = new DORMETORUniqueID();
+            this.m_ChartID = new DORMETORUniqueID();
+        }
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public static bool operator ==(DORMETORChangeCallbackData_DashboardPresentationConfigurationChange _Left, DORMETORChangeCallbackData_DashboardPresentationConfigurationChange _Right)
+        {
+            if (object.ReferenceEquals(_Right, null))
+            {
+                return object.ReferenceEquals(_Left, null);
+            }
+            else if (object.ReferenceEquals(_Left, null))
+            {
+                return false;
+            }
+            if (_Left.m_bChangeInitiatedFromThisSession != _Right.m_bChangeInitiatedFromThisSession)
+            {
+                return false;
+            }
+            if (_Left.m_ChangedByResourceID != _Right.m_ChangedByResourceID)
+            {
+                return false;
+            }
+            if (_Left.m_ChangedByImpersonatedResourceID != _Right.m_ChangedByImpersonatedResourceID)
+            {
+                return false;
+            }
+            if (_Left.m_ChartID != _Right.m_ChartID)
+            {
+                return false;
+            }
+            return true;
+        }
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public static bool operator !=(DORMETORChangeCallbackData_DashboardPresentationConfigurationChange _Left, DORMETORChangeCallbackData_DashboardPresentationConfigurationChange _Right)
+        {
+            return ! (_Left == _Right);
+        }
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public static bool operator <(DORMETORChangeCallbackData_DashboardPresentationConfigurationChange _Left, DORMETORChangeCallbackData_DashboardPresentationConfigurationChange _Right)
+        {
+            if (object.ReferenceEquals(_Left, null))
+            {
+                return !object.ReferenceEquals(_Right, null);
+            }
+            else if (object.ReferenceEquals(_Right, null))
+            {
+                return false;
+            }
+            byte leftFlag = (byte)(_Left.m_bChangeInitiatedFromThisSession ? 1 : 0);
+            byte rightFlag = (byte)(_Right.m_bChangeInitiatedFromThisSession ? 1 : 0);
+            if (leftFlag < rightFlag)
+            {
+                return true;
+            }
+            if (leftFlag > rightFlag)
+            {
+                return false;
+            }
+            if (_Left.m_ChangedByResourceID < _Right.m_ChangedByResourceID)
+            {
+                return true;
+            }
+            if (_Left.m_ChangedByResourceID > _Right.m_ChangedByResourceID)
+            {
+                return false;
+            }
+            if (_Left.m_ChangedByImpersonatedResourceID < _Right.m_ChangedByImpersonatedResourceID)
+            {
+                return true;
+            }
+            if (_Left.m_ChangedByImpersonatedResourceID > _Right.m_ChangedByImpersonatedResourceID)
+            {
+                return false;
+            }
+            if (_Left.m_ChartID < _Right.m_ChartID)
+            {
+                return true;
+            }
+            return false;
+        }
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public static bool operator >(DORMETORChangeCallbackData_DashboardPresentationConfigurationChange _Left, DORMETORChangeCallbackData_DashboardPresentationConfigurationChange _Right)
+        {
+            return _Right < _Left;
+        }
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public static bool operator <=(DORMETORChangeCallbackData_DashboardPresentationConfigurationChange _Left, DORMETORChangeCallbackData_DashboardPresentationConfigurationChange _Right)
+        {
+            return ! (_Right < _Left);
+        }
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public static bool operator >=(DORMETORChangeCallbackData_DashboardPresentationConfigurationChange _Left, DORMETORChangeCallbackData_DashboardPresentationConfigurationChange _Right)
+        {
+            return ! (_Left < _Right);
+        }
+        public virtual object Clone()
+        {
+            DORMETORChangeCallbackData_DashboardPresentationConfigurationChange r = new DORMETORChangeCallbackData_DashboardPresentationConfigurationChange();
+            r.m_bChangeInitiatedFromThisSession = this.m_bChangeInitiatedFromThisSession;
+            r.m_ChangedByResourceID = (DORMETORUniqueID)this.m_ChangedByResourceID.Clone();
+            r.m_ChangedByImpersonatedResourceID = (DORMETORUniqueID)this.m_ChangedByImpersonatedResourceID.Clone();
+            r.m_ChartID = (DORMETORUniqueID)this.m_ChartID.Clone();
+            return r;
+        }
+    }
+}

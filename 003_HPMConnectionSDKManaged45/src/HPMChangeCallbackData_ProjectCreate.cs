@@ -1,0 +1,136 @@
+using System;
+
+namespace HPMSdk
+{
+    public class HPMChangeCallbackData_ProjectCreate : ICloneable
+    {
+        public bool m_bChangeInitiatedFromThisSession;
+
+        public HPMUniqueID m_ChangedByResourceID;
+
+        public HPMUniqueID m_ChangedByImpersonatedResourceID;
+
+        public HPMUniqueID m_ProjectID;
+
+        public HPMUniqueID m_TemporaryProjectID;
+
+
+        public HPMChangeCallbackData_ProjectCreate()
+            : base()
+        {
+            this.m_ChangedByResourceID = new HPMUniqueID();
+            this.m_ChangedByImpersonatedResourceID = new HPMUniqueID();
+            this.m_ProjectID = new HPMUniqueID();
+            this.m_TemporaryProjectID = new HPMUniqueID();
+        }
+
+
+        public static bool operator ==(HPMChangeCallbackData_ProjectCreate _Left, HPMChangeCallbackData_ProjectCreate _Right)
+        {
+            if (_Right is null)
+            {
+                return _Left is null;
+            }
+            if (_Left is null)
+            {
+                return false;
+            }
+            if (_Left.m_bChangeInitiatedFromThisSession != _Right.m_bChangeInitiatedFromThisSession)
+            {
+                return false;
+            }
+            if (!(_Left.m_ChangedByResourceID == _Right.m_ChangedByResourceID))
+            {
+                return false;
+            }
+            if (!(_Left.m_ChangedByImpersonatedResourceID == _Right.m_ChangedByImpersonatedResourceID))
+            {
+                return false;
+            }
+            if (!(_Left.m_ProjectID == _Right.m_ProjectID))
+            {
+                return false;
+            }
+            return _Left.m_TemporaryProjectID == _Right.m_TemporaryProjectID;
+        }
+
+        public static bool operator !=(HPMChangeCallbackData_ProjectCreate _Left, HPMChangeCallbackData_ProjectCreate _Right)
+        {
+            return !(_Left == _Right);
+        }
+
+
+        public static bool operator <(HPMChangeCallbackData_ProjectCreate _Left, HPMChangeCallbackData_ProjectCreate _Right)
+        {
+            if (_Left is null)
+            {
+                return !(_Right is null);
+            }
+            else if (_Right is null)
+            {
+                return false;
+            }
+
+            if (!_Left.m_bChangeInitiatedFromThisSession && _Right.m_bChangeInitiatedFromThisSession)
+            {
+                return true;
+            }
+            if (_Left.m_bChangeInitiatedFromThisSession && !_Right.m_bChangeInitiatedFromThisSession)
+            {
+                return false;
+            }
+            if (modOperators.StrCmp_HPMUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
+            {
+                return true;
+            }
+            if (modOperators.StrCmp_HPMUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
+            {
+                return false;
+            }
+            if (modOperators.StrCmp_HPMUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
+            {
+                return true;
+            }
+            if (modOperators.StrCmp_HPMUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
+            {
+                return false;
+            }
+            if (modOperators.StrCmp_HPMUniqueID(ref _Left.m_ProjectID, ref _Right.m_ProjectID) < 0)
+            {
+                return true;
+            }
+            if (modOperators.StrCmp_HPMUniqueID(ref _Left.m_ProjectID, ref _Right.m_ProjectID) > 0)
+            {
+                return false;
+            }
+            return modOperators.StrCmp_HPMUniqueID(ref _Left.m_TemporaryProjectID, ref _Right.m_TemporaryProjectID) < 0;
+        }
+
+        public static bool operator >(HPMChangeCallbackData_ProjectCreate _Left, HPMChangeCallbackData_ProjectCreate _Right)
+        {
+            return _Right < _Left;
+        }
+
+
+        public static bool operator <=(HPMChangeCallbackData_ProjectCreate _Left, HPMChangeCallbackData_ProjectCreate _Right)
+        {
+            return !(_Right < _Left);
+        }
+
+        public static bool operator >=(HPMChangeCallbackData_ProjectCreate _Left, HPMChangeCallbackData_ProjectCreate _Right)
+        {
+            return !(_Left < _Right);
+        }
+
+        public virtual object Clone()
+        {
+            var other = new HPMChangeCallbackData_ProjectCreate();
+            other.m_bChangeInitiatedFromThisSession = this.m_bChangeInitiatedFromThisSession;
+            other.m_ChangedByResourceID = (HPMUniqueID)this.m_ChangedByResourceID.Clone();
+            other.m_ChangedByImpersonatedResourceID = (HPMUniqueID)this.m_ChangedByImpersonatedResourceID.Clone();
+            other.m_ProjectID = (HPMUniqueID)this.m_ProjectID.Clone();
+            other.m_TemporaryProjectID = (HPMUniqueID)this.m_TemporaryProjectID.Clone();
+            return other;
+        }
+    }
+}

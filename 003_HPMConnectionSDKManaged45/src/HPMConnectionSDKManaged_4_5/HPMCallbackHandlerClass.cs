@@ -1,0 +1,14 @@
+using System.Runtime.InteropServices;
+using System.Security;
+
+#pragma warning disable 1591
+
+namespace HPMSdk
+{
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    [System.Runtime.CompilerServices.NativeCppClass]
+    internal struct CCallbackHandlerClass
+    {
+        private long data;
+    }
+}

@@ -1,0 +1,15 @@
+using System.Resources;
+using System.Security;
+
+#pragma warning disable 1591
+
+namespace HPMSdk
+{
+    // HP ダッシュボードチャートディメンショングループ拡張
+    public enum EHPMDashboardChartDimensionGroupExpansion : int
+    {
+        NewVersionOfSDKRequired,
+        Off,
+        On
+    }
+}

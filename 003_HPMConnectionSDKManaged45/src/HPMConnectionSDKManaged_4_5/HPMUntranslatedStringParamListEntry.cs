@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+using System.Security;
+
+#pragma warning disable 1591
+
+[StructLayout(LayoutKind.Sequential, Size = 8)]
+[System.Runtime.CompilerServices.NativeCppClass]
+internal struct HPMUntranslatedStringParamListEntry
+{
+    private long data;
+}

@@ -1,0 +1,115 @@
+using System;
+
+namespace HPMSdk
+{
+    public class HPMChangeCallbackData_ChatOnlineStatusChange : ICloneable
+    {
+        public bool m_bChangeInitiatedFromThisSession;
+
+        public HPMUniqueID m_ChangedByResourceID;
+
+
+        public HPMUniqueID m_ChangedByImpersonatedResourceID;
+
+
+        public HPMUniqueID m_ResourceID;
+
+
+        public EHPMChatOnlineStatus m_Status;
+
+        public HPMChangeCallbackData_ChatOnlineStatusChange()
+            : base()
+        {
+            this.m_Status = EHPMChatOnlineStatus.NewVersionOfSDKRequired;
+            this.m_ChangedByResourceID = new HPMUniqueID();
+            this.m_ChangedByImpersonatedResourceID = new HPMUniqueID();
+            this.m_ResourceID = new HPMUniqueID();
+        }
+
+        public static bool operator ==(HPMChangeCallbackData_ChatOnlineStatusChange _Left, HPMChangeCallbackData_ChatOnlineStatusChange _Right)
+        {
+            var isEqual = default(int);
+            if ((object)(_Right) == null)
+                return (object)(_Left) == null;
+            if ((object)(_Left) == null)
+                return false;
+            if (_Left.m_bChangeInitiatedFromThisSession != _Right.m_bChangeInitiatedFromThisSession)
+                return false;
+            if ((byte)((_Left.m_ChangedByResourceID != _Right.m_ChangedByResourceID) ? 1 : 0) != 0 )
+                return false;
+            if ((byte)((_Left.m_ChangedByImpersonatedResourceID != _Right.m_ChangedByImpersonatedResourceID) ? 1 : 0) != 0 )
+                return false;
+            if ((byte)((_Left.m_ResourceID != _Right.m_ResourceID) ? 1 : 0) != 0 )
+                return false;
+            if (_Left.m_Status == _Right.m_Status)
+                isEqual = 1;
+            else
+                isEqual = 0;
+            return isEqual != 0;
+        }
+
+        public static bool operator !=(HPMChangeCallbackData_ChatOnlineStatusChange _Left, HPMChangeCallbackData_ChatOnlineStatusChange _Right)
+        {
+            return !(_Left == _Right);
+        }
+
+        public static bool operator <(HPMChangeCallbackData_ChatOnlineStatusChange _Left, HPMChangeCallbackData_ChatOnlineStatusChange _Right)
+        {
+            if ((object)(_Left) == null)
+            {
+                if ((object)(_Right) == null)
+                    return false;
+                return true;
+            }
+            if ((object)(_Right) == null)
+                return false;
+            if (!_Left.m_bChangeInitiatedFromThisSession && _Right.m_bChangeInitiatedFromThisSession)
+                return true;
+            if (_Left.m_bChangeInitiatedFromThisSession && !_Right.m_bChangeInitiatedFromThisSession)
+                return false;
+            if (HPMUniqueIDComparer.Compare(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
+                return true;
+            if (HPMUniqueIDComparer.Compare(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
+                return false;
+            if (HPMUniqueIDComparer.Compare(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
+                return true;
+            if (HPMUniqueIDComparer.Compare(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
+                return false;
+            if (HPMUniqueIDComparer.Compare(ref _Left.m_ResourceID, ref _Right.m_ResourceID) < 0)
+                return true;
+            if (HPMUniqueIDComparer.Compare(ref _Left.m_ResourceID, ref _Right.m_ResourceID) > 0)
+                return false;
+            if (_Left.m_Status < _Right.m_Status)
+                return true;
+            if (_Left.m_Status > _Right.m_Status)
+                return false;
+            return false;
+        }
+
+        public static bool operator >(HPMChangeCallbackData_ChatOnlineStatusChange _Left, HPMChangeCallbackData_ChatOnlineStatusChange _Right)
+        {
+            return _Right < _Left;
+        }
+
+        public static bool operator <=(HPMChangeCallbackData_ChatOnlineStatusChange _Left, HPMChangeCallbackData_ChatOnlineStatusChange _Right)
+        {
+            return !(_Right < _Left);
+        }
+
+        public static bool operator >=(HPMChangeCallbackData_ChatOnlineStatusChange _Left, HPMChangeCallbackData_ChatOnlineStatusChange _Right)
+        {
+            return !(_Left < _Right);
+        }
+
+        public virtual object Clone()
+        {
+            HPMChangeCallbackData_ChatOnlineStatusChange Result = new HPMChangeCallbackData_ChatOnlineStatusChange();
+            Result.m_bChangeInitiatedFromThisSession = this.m_bChangeInitiatedFromThisSession;
+            Result.m_ChangedByResourceID = (HPMUniqueID)(this.m_ChangedByResourceID.Clone());
+            Result.m_ChangedByImpersonatedResourceID = (HPMUniqueID)(this.m_ChangedByImpersonatedResourceID.Clone());
+            Result.m_ResourceID = (HPMUniqueID)(this.m_ResourceID.Clone());
+            Result.m_Status = this.m_Status;
+            return Result;
+        }
+    }
+}

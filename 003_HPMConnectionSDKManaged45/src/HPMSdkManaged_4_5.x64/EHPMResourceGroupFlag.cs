@@ -1,0 +1,8 @@
+namespace HPMSdk
+{
+    public enum EHPMResourceGroupFlag : uint
+    {
+        None = 0u,
+        ChatVisibleInNewsFeed = 1u,
+    }
+}

@@ -1,0 +1,10 @@
+namespace HPMSdk
+{
+    public enum EHPMResourceGroupingType
+    {
+        NewVersionOfSDKRequired,
+        Resource,
+        ResourceGroup,
+        AllProjectMembers,
+    }
+}

@@ -1,0 +1,11 @@
+namespace HPMSdk
+{
+    public enum EHPMResourceType
+    {
+        NewVersionOfSDKRequired,
+        Normal,
+        Ghost,
+        SDK,
+        QAAccount,
+    }
+}

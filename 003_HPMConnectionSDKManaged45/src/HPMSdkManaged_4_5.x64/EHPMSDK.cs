@@ -1,0 +1,7 @@
+namespace HPMSdk
+{
+    public enum EHPMSDK
+    {
+        Version = 33537,
+    }
+}

@@ -1,0 +1,7 @@
+namespace HPMSdk
+{
+    public enum EHPMSDKAdvanced
+    {
+        LowestSupportedVersion = 33537,
+    }
+}

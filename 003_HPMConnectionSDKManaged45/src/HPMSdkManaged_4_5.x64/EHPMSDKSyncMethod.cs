@@ -1,0 +1,9 @@
+namespace HPMSdk
+{
+    public enum EHPMSDKSyncMethod
+    {
+        NewVersionOfSDKRequired,
+        AllMemberProjects,
+        AllProjects,
+    }
+}

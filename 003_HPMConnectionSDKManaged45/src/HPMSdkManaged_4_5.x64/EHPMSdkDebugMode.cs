@@ -1,0 +1,9 @@
+namespace HPMSdk
+{
+    public enum EHPMSdkDebugMode
+    {
+        Off,
+        Debug,
+        Testing,
+    }
+}

@@ -1,0 +1,13 @@
+namespace HPMSdk
+{
+    public enum EHPMTaskAgilePriorityCategory
+    {
+        NewVersionOfSDKRequired,
+        None,
+        VeryLow,
+        Low,
+        Medium,
+        High,
+        VeryHigh,
+    }
+}

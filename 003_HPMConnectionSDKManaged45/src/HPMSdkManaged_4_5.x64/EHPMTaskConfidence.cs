@@ -1,0 +1,11 @@
+namespace HPMSdk
+{
+    public enum EHPMTaskConfidence
+    {
+        NewVersionOfSDKRequired,
+        None,
+        Low,
+        Medium,
+        High,
+    }
+}

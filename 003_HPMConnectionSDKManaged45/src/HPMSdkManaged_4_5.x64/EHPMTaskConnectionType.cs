@@ -1,0 +1,11 @@
+namespace HPMSdk
+{
+    public enum EHPMTaskConnectionType
+    {
+        NewVersionOfSDKRequired,
+        EndToStart,
+        EndToEnd,
+        StartToEnd,
+        StartToStart,
+    }
+}

@@ -1,0 +1,8 @@
+namespace HPMSdk
+{
+    public enum EHPMTaskLinkedToLinkType
+    {
+        NewVersionOfSDKRequired,
+        TaskItemOrBug,
+    }
+}

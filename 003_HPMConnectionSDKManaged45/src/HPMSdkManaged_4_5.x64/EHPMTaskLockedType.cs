@@ -1,0 +1,11 @@
+namespace HPMSdk
+{
+    public enum EHPMTaskLockedType
+    {
+        NewVersionOfSDKRequired,
+        Normal,
+        BacklogItem,
+        SprintItem,
+        QABug,
+    }
+}

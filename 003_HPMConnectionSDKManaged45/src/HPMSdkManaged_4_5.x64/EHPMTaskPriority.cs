@@ -1,0 +1,11 @@
+namespace HPMSdk
+{
+    public enum EHPMTaskPriority
+    {
+        NewVersionOfSDKRequired,
+        None,
+        Low,
+        Medium,
+        High,
+    }
+}

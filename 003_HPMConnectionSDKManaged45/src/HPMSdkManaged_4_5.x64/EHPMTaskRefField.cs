@@ -1,0 +1,13 @@
+namespace HPMSdk
+{
+    public enum EHPMTaskRefField
+    {
+        NewVersionOfSDKRequired,
+        TaskID,
+        TreeLevel,
+        ParentID,
+        NewlyCreated,
+        UIDHistory,
+        ParentIDWorkPriority,
+    }
+}

@@ -1,0 +1,11 @@
+namespace HPMSdk
+{
+    public enum EHPMTaskRisk
+    {
+        NewVersionOfSDKRequired,
+        None,
+        Low,
+        Medium,
+        High,
+    }
+}

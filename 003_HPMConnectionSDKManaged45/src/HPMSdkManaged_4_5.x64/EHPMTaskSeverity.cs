@@ -1,0 +1,12 @@
+namespace HPMSdk
+{
+    public enum EHPMTaskSeverity
+    {
+        NewVersionOfSDKRequired,
+        None,
+        GradeA,
+        GradeB,
+        GradeC,
+        GradeD,
+    }
+}

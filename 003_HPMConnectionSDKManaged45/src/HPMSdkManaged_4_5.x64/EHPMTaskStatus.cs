@@ -1,0 +1,13 @@
+namespace HPMSdk
+{
+    public enum EHPMTaskStatus
+    {
+        NewVersionOfSDKRequired,
+        NoStatus,
+        NotDone,
+        InProgress,
+        Completed,
+        Blocked,
+        Deleted,
+    }
+}

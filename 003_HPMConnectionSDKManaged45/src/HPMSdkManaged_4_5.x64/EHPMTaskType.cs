@@ -1,0 +1,9 @@
+namespace HPMSdk
+{
+    public enum EHPMTaskType
+    {
+        NewVersionOfSDKRequired,
+        Planned,
+        Milestone,
+    }
+}

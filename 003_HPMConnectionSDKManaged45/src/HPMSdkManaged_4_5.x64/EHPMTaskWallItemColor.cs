@@ -1,0 +1,14 @@
+namespace HPMSdk
+{
+    public enum EHPMTaskWallItemColor
+    {
+        NewVersionOfSDKRequired,
+        Yellow,
+        Blue,
+        Green,
+        Red,
+        Magenta,
+        Orange,
+        Cyan,
+    }
+}

@@ -1,0 +1,10 @@
+namespace HPMSdk
+{
+    public enum EHPMTimesheetRequestType
+    {
+        NewVersionOfSDKRequired,
+        Resources,
+        Projects,
+        Tasks,
+    }
+}

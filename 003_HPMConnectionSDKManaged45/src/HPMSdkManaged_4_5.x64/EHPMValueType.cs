@@ -1,0 +1,35 @@
+namespace HPMSdk
+{
+    public enum EHPMValueType
+    {
+        NewVersionOfSDKRequired,
+        Undefined,
+        Normal,
+        Number,
+        Boolean,
+        Hours,
+        Days,
+        Year,
+        Time,
+        Points,
+        Resources,
+        Tasks,
+        Task,
+        Project,
+        Column,
+        CustomColumnDrop,
+        ID_BugStatus,
+        IDs_WorkflowAndStatus,
+        Enum_Risk,
+        Enum_Priority,
+        Enum_BacklogCategory,
+        Enum_Confidence,
+        Enum_Severity,
+        Enum_ItemStatus,
+        Enum_ItemType,
+        Enum_Defined,
+        Enum_Unset,
+        Unset,
+        CustomColumnMultiSelectionDrop,
+    }
+}

@@ -1,0 +1,12 @@
+namespace HPMSdk
+{
+    public enum EHPMVersionControlCallbackChanged
+    {
+        None = 0,
+        FileContents = 1,
+        Resource = 2,
+        Comment = 4,
+        Date = 8,
+        MetaData = 0x10,
+    }
+}

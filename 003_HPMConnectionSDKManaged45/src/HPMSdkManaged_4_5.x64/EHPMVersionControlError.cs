@@ -1,0 +1,29 @@
+namespace HPMSdk
+{
+    public enum EHPMVersionControlError
+    {
+        NewVersionOfSDKRequired,
+        Success,
+        Other,
+        InternalError,
+        FileAlreadyExists,
+        Checksum,
+        DiskFull,
+        FileDoesNotExist,
+        InvalidVersion,
+        FileAlreadyCheckedOut,
+        AccessDenied,
+        FileDoesNotExistLocal,
+        FileAlreadyCheckedOutByYou,
+        CouldNotWriteFileLocal,
+        FileDeleted,
+        FileNotDeleted,
+        CheckedOutSkipped,
+        VersionDoesNotExtist,
+        NoVersionsWouldRemain,
+        FileIsAlreadyVersion,
+        CouldNotReadFileLocal,
+        Success_FileUnchanged,
+        FileAreadyDeleted,
+    }
+}

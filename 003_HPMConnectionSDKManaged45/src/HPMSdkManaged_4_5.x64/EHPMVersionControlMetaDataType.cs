@@ -1,0 +1,11 @@
+namespace HPMSdk
+{
+    public enum EHPMVersionControlMetaDataType
+    {
+        NewVersionOfSDKRequired,
+        Unknown,
+        String,
+        Int,
+        Float,
+    }
+}

@@ -1,0 +1,15 @@
+namespace HPMSdk
+{
+    public enum EHPMVersionControlVersionAction
+    {
+        NewVersionOfSDKRequired,
+        None,
+        Add,
+        Update,
+        Delete,
+        Rename,
+        ReAdd,
+        Rollback,
+        Restore,
+    }
+}

@@ -1,0 +1,10 @@
+namespace HPMSdk
+{
+    public enum EHPMWallGroupingType
+    {
+        NewVersionOfSDKRequired,
+        DefaultColumn,
+        CustomColumn,
+        CustomGroups,
+    }
+}

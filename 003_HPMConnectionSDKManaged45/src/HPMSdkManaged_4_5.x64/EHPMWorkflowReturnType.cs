@@ -1,0 +1,10 @@
+namespace HPMSdk
+{
+    public enum EHPMWorkflowReturnType
+    {
+        NewVersionOfSDKRequired,
+        Workflow,
+        Pipeline,
+        Any,
+    }
+}

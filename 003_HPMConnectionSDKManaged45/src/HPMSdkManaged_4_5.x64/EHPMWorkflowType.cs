@@ -1,0 +1,9 @@
+namespace HPMSdk
+{
+    public enum EHPMWorkflowType
+    {
+        NewVersionOfSDKRequired,
+        Workflow,
+        Pipeline,
+    }
+}

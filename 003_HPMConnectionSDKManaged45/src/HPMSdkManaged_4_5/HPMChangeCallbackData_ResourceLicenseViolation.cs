@@ -1,0 +1,142 @@
+using System;
+using System.Linq;
+using System.Runtime.InteropServices;
+
+namespace HPMSdk
+{
+    public class HPMChangeCallbackData_ResourceLicenseViolation : ICloneable
+    {
+        // Constructor.
+        public HPMChangeCallbackData_ResourceLicenseViolation()
+        {
+            m_ViolationReason = EHPMLicenseViolationReason.NewVersionOfSDKRequired;
+
+            // Create embedded objects.
+            m_ChangedByResourceID = new HPMUniqueID();
+            m_ChangedByImpersonatedResourceID = new HPMUniqueID();
+        }
+
+        public bool m_bChangeInitiatedFromThisSession;
+        public HPMUniqueID m_ChangedByResourceID;
+        public HPMUniqueID m_ChangedByImpersonatedResourceID;
+        public EHPMLicenseViolationReason m_ViolationReason;
+
+        // Equality operator.
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static bool operator ==(HPMChangeCallbackData_ResourceLicenseViolation _Left, HPMChangeCallbackData_ResourceLicenseViolation _Right)
+        {
+            // Check valid objects.
+            if ((object)_Right == null)
+                return ((object)_Left == null);
+
+            if ((object)_Left == null)
+                return false;
+
+            if (_Left.m_bChangeInitiatedFromThisSession != _Right.m_bChangeInitiatedFromThisSession)
+                return false;
+
+            if (!(_Left.m_ChangedByResourceID == _Right.m_ChangedByResourceID))
+                return false;
+
+            if (!(_Left.m_ChangedByImpersonatedResourceID == _Right.m_ChangedByImpersonatedResourceID))
+                return false;
+
+            if (_Left.m_ViolationReason != _Right.m_ViolationReason)
+                return false;
+
+            return true;
+        }
+
+        // Inequality operator (opposite of above).
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static bool operator !=(HPMChangeCallbackData_ResourceLicenseViolation _Left, HPMChangeCallbackData_ResourceLicenseViolation _Right)
+        {
+            return !(_Left == _Right);
+        }
+
+        // Less than operator.
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static bool operator <(HPMChangeCallbackData_ResourceLicenseViolation _Left, HPMChangeCallbackData_ResourceLicenseViolation _Right)
+        {
+            // Check valid objects.
+            if ((object)_Left == null)
+            {
+                if ((object)_Right == null)
+                    return false;
+                else
+                    return true;
+            }
+
+            if ((object)_Right == null)
+                return false;
+
+            // Test from data member #1.
+            if ((_Left.m_bChangeInitiatedFromThisSession ? 1 : 0) < (_Right.m_bChangeInitiatedFromThisSession ? 1 : 0))
+                return true;
+            else
+                if ((_Left.m_bChangeInitiatedFromThisSession ? 1 : 0) > (_Right.m_bChangeInitiatedFromThisSession ? 1 : 0))
+                    return false;
+
+            // Test from data member #2.
+            if (HPMUniqueID.memcmp(_Left.m_ChangedByResourceID, _Right.m_ChangedByResourceID) < 0)
+                return true;
+            else
+                if (HPMUniqueID.memcmp(_Left.m_ChangedByResourceID, _Right.m_ChangedByResourceID) > 0)
+                    return false;
+
+            // Test from data member #3.
+            if (HPMUniqueID.memcmp(_Left.m_ChangedByImpersonatedResourceID, _Right.m_ChangedByImpersonatedResourceID) < 0)
+                return true;
+            else
+                if (HPMUniqueID.memcmp(_Left.m_ChangedByImpersonatedResourceID, _Right.m_ChangedByImpersonatedResourceID) > 0)
+                    return false;
+
+            // Test from data member #4.
+            if (_Left.m_ViolationReason < _Right.m_ViolationReason)
+                return true;
+            else
+                if (_Left.m_ViolationReason > _Right.m_ViolationReason)
+                    return false;
+
+            // If we get here, both structures must contain the same data.
+            return false;
+        }
+
+        // Greater than operator.
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static bool operator >(HPMChangeCallbackData_ResourceLicenseViolation _Left, HPMChangeCallbackData_ResourceLicenseViolation _Right)
+        {
+            return _Right < _Left;
+        }
+
+        // Less than or equal to operator.
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static bool operator <=(HPMChangeCallbackData_ResourceLicenseViolation _Left, HPMChangeCallbackData_ResourceLicenseViolation _Right)
+        {
+            return !(_Right < _Left);
+        }
+
+        // Greater than or equal to operator.
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static bool operator >=(HPMChangeCallbackData_ResourceLicenseViolation _Left, HPMChangeCallbackData_ResourceLicenseViolation _Right)
+        {
+            return !(_Left < _Right);
+        }
+
+        // Clone function.
+        virtual public object Clone()
+        {
+            // Create structure.
+            HPMChangeCallbackData_ResourceLicenseViolation COPY = new HPMChangeCallbackData_ResourceLicenseViolation();
+
+            // Copy members.
+            COPY.m_bChangeInitiatedFromThisSession = this.m_bChangeInitiatedFromThisSession;
+            COPY.m_ChangedByResourceID = (HPMUniqueID)this.m_ChangedByResourceID.Clone();
+            COPY.m_ChangedByImpersonatedResourceID = (HPMUniqueID)this.m_ChangedByImpersonatedResourceID.Clone();
+            COPY.m_ViolationReason = this.m_ViolationReason;
+
+            // Return object.
+            return COPY;
+        }
+    }
+}

@@ -1,0 +1,148 @@
+using System;
+
+namespace HPMSdk
+{
+    public class HPMChangeCallbackData_ProjectWorkflowStatusStatsChange : ICloneable
+    {
+        public bool m_bChangeInitiatedFromThisSession;
+        public HPMUniqueID m_ChangedByResourceID;
+        public HPMUniqueID m_ChangedByImpersonatedResourceID;
+        public HPMUniqueID m_ProjectID;
+        public UInt32 m_WorkflowObjectID;
+        public UInt32 m_WorkflowStatusID;
+
+        public HPMChangeCallbackData_ProjectWorkflowStatusStatsChange()
+            : base()
+        {
+            m_ChangedByResourceID = new HPMUniqueID();
+            m_ChangedByImpersonatedResourceID = new HPMUniqueID();
+            m_ProjectID = new HPMUniqueID();
+        }
+
+        public static bool operator == (HPMChangeCallbackData_ProjectWorkflowStatusStatsChange _Left, HPMChangeCallbackData_ProjectWorkflowStatusStatsChange _Right)
+        {
+            if((object)_Right == null)
+                return (object)_Left == null;
+
+            if((object)_Left == null)
+                return false;
+
+            if(_Left.m_bChangeInitiatedFromThisSession != _Right.m_bChangeInitiatedFromThisSession)
+                return false;
+
+            if(_Left.m_ChangedByResourceID != _Right.m_ChangedByResourceID)
+                return false;
+
+            if(_Left.m_ChangedByImpersonatedResourceID != _Right.m_ChangedByImpersonatedResourceID)
+                return false;
+
+            if(_Left.m_ProjectID != _Right.m_ProjectID)
+                return false;
+
+            if(_Left.m_WorkflowObjectID != _Right.m_WorkflowObjectID)
+                return false;
+
+            if(_Left.m_WorkflowStatusID != _Right.m_WorkflowStatusID)
+                return false;
+
+            return true;
+       }
+
+        public static bool operator != (HPMChangeCallbackData_ProjectWorkflowStatusStatsChange _Left, HPMChangeCallbackData_ProjectWorkflowStatusStatsChange _Right)
+        {
+            return !(_Left == _Right);
+       }
+
+        public static bool operator < (HPMChangeCallbackData_ProjectWorkflowStatusStatsChange _Left, HPMChangeCallbackData_ProjectWorkflowStatusStatsChange _Right)
+        {
+            if(_Left == null)
+            {
+                if(_Right == null)
+                    return false;
+                
+                return true;
+            }
+            
+            if(_Right == null)
+                return false;
+
+            // Compare each member of this structure
+
+            // bool
+            if(!_Left.m_bChangeInitiatedFromThisSession && _Right.m_bChangeInitiatedFromThisSession)
+                return true;
+            else if(_Left.m_bChangeInitiatedFromThisSession && !_Right.m_bChangeInitiatedFromThisSession)
+                return false;
+
+            // HPMUniqueID
+            if(_Left.m_ChangedByResourceID.CompareTo(_Right.m_ChangedByResourceID) < 0)
+                return true;
+            else if(_Left.m_ChangedByResourceID.CompareTo(_Right.m_ChangedByResourceID) > 0)
+                return false;
+
+            // HPMUniqueID
+            if(_Left.m_ChangedByImpersonatedResourceID.CompareTo(_Right.m_ChangedByImpersonatedResourceID) < 0)
+                return true;
+            else if(_Left.m_ChangedByImpersonatedResourceID.CompareTo(_Right.m_ChangedByImpersonatedResourceID) > 0)
+                return false;
+
+            // HPMUniqueID
+            if(_Left.m_ProjectID.CompareTo(_Right.m_ProjectID) < 0)
+                return true;
+            else if(_Left.m_ProjectID.CompareTo(_Right.m_ProjectID) > 0)
+                return false;
+
+            // UInt32
+            if(_Left.m_WorkflowObjectID < _Right.m_WorkflowObjectID)
+                return true;
+            else if(_Left.m_WorkflowObjectID > _Right.m_WorkflowObjectID)
+                return false;
+
+            // UInt32
+            if(_Left.m_WorkflowStatusID < _Right.m_WorkflowStatusID)
+                return true;
+            else if(_Left.m_WorkflowStatusID > _Right.m_WorkflowStatusID)
+                return false;
+
+            // Since we got to this point, they must be equal
+
+            return false;
+        }
+
+        static public bool operator > (HPMChangeCallbackData_ProjectWorkflowStatusStatsChange _Left, HPMChangeCallbackData_ProjectWorkflowStatusStatsChange _Right)
+        {
+            return _Right < _Left;
+        }
+
+
+        public static bool operator <= (HPMChangeCallbackData_ProjectWorkflowStatusStatsChange _Left, HPMChangeCallbackData_ProjectWorkflowStatusStatsChange _Right)
+        {
+            return !(_Right < _Left);
+        }
+
+        public static bool operator >= (HPMChangeCallbackData_ProjectWorkflowStatusStatsChange _Left, HPMChangeCallbackData_ProjectWorkflowStatusStatsChange _Right)
+        {
+            return !(_Left < _Right);
+        }
+
+        public virtual Object Clone()
+        {
+            HPMChangeCallbackData_ProjectWorkflowStatusStatsChange _Copy = new HPMChangeCallbackData_ProjectWorkflowStatusStatsChange();
+
+            _Copy.m_bChangeInitiatedFromThisSession = m_bChangeInitiatedFromThisSession;
+
+            _Copy.m_ChangedByResourceID = (HPMUniqueID)m_ChangedByResourceID.Clone();
+
+            _Copy.m_ChangedByImpersonatedResourceID = (HPMUniqueID)m_ChangedByImpersonatedResourceID.Clone();
+
+            _Copy.m_ProjectID = (HPMUniqueID)m_ProjectID.Clone();
+
+            _Copy.m_WorkflowObjectID = m_WorkflowObjectID;
+
+            _Copy.m_WorkflowStatusID = m_WorkflowStatusID;
+
+            return _Copy;
+        }
+
+    };
+}
