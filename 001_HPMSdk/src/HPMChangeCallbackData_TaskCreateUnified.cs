@@ -1,6 +1,6 @@
 using System;
 
-namespace NorraNex
+namespace HPMSdk
 {
 	public class HPMChangeCallbackData_TaskCreateUnifiedTask : ICloneable
 	{
@@ -74,15 +74,15 @@ namespace NorraNex
 			{
 				return false;
 			}
-			if (HPMUniqueID.Compare(ref _Left.m_LocalID, ref _Right.m_LocalID) < 0)
+			if (Module1.CompareUniqueID(ref _Left.m_LocalID, ref _Right.m_LocalID) < 0)
 			{
 				return true;
 			}
-			if (HPMUniqueID.Compare(ref _Left.m_LocalID, ref _Right.m_LocalID) > 0)
+			if (Module1.CompareUniqueID(ref _Left.m_LocalID, ref _Right.m_LocalID) > 0)
 			{
 				return false;
 			}
-			return HPMUniqueID.Compare(ref _Left.m_TaskRefID, ref _Right.m_TaskRefID) < 0;
+			return Module1.CompareUniqueID(ref _Left.m_TaskRefID, ref _Right.m_TaskRefID) < 0;
 		}
 
 		public static bool operator >(HPMChangeCallbackData_TaskCreateUnifiedTask _Left, HPMChangeCallbackData_TaskCreateUnifiedTask _Right)
@@ -213,27 +213,27 @@ namespace NorraNex
 			{
 				return false;
 			}
-			if (HPMUniqueID.Compare(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
+			if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
 			{
 				return true;
 			}
-			if (HPMUniqueID.Compare(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
+			if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
 			{
 				return false;
 			}
-			if (HPMUniqueID.Compare(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
+			if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
 			{
 				return true;
 			}
-			if (HPMUniqueID.Compare(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
+			if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
 			{
 				return false;
 			}
-			if (HPMUniqueID.Compare(ref _Left.m_ProjectID, ref _Right.m_ProjectID) < 0)
+			if (Module1.CompareUniqueID(ref _Left.m_ProjectID, ref _Right.m_ProjectID) < 0)
 			{
 				return true;
 			}
-			if (HPMUniqueID.Compare(ref _Left.m_ProjectID, ref _Right.m_ProjectID) > 0)
+			if (Module1.CompareUniqueID(ref _Left.m_ProjectID, ref _Right.m_ProjectID) > 0)
 			{
 				return false;
 			}

@@ -106,7 +106,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareUniqueID(ref HPMUniqueID _Left, ref HPMUniqueID _Right)
+	internal static int CompareUniqueID(ref HPMSdk.HPMUniqueID _Left, ref HPMSdk.HPMUniqueID _Right)
 	{
 		HPMUniqueID right = _Right;
 		HPMUniqueID left = _Left;
@@ -120,7 +120,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareResourceDefinition(ref HPMResourceDefinition _Left, ref HPMResourceDefinition _Right)
+	internal static int CompareResourceDefinition(ref HPMSdk.HPMResourceDefinition _Left, ref HPMSdk.HPMResourceDefinition _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -138,7 +138,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareWorkPass(ref HPMWorkPass _Left, ref HPMWorkPass _Right)
+	internal static int CompareWorkPass(ref HPMSdk.HPMWorkPass _Left, ref HPMSdk.HPMWorkPass _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -167,7 +167,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareWorkDay(ref HPMWorkDay _Left, ref HPMWorkDay _Right)
+	internal static int CompareWorkDay(ref HPMSdk.HPMWorkDay _Left, ref HPMSdk.HPMWorkDay _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -176,7 +176,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareUntranslatedString(ref HPMUntranslatedString _Left, ref HPMUntranslatedString _Right)
+	internal static int CompareUntranslatedString(ref HPMSdk.HPMUntranslatedString _Left, ref HPMSdk.HPMUntranslatedString _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -194,7 +194,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareHoliday(ref HPMHoliday _Left, ref HPMHoliday _Right)
+	internal static int CompareHoliday(ref HPMSdk.HPMHoliday _Left, ref HPMSdk.HPMHoliday _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -203,7 +203,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareHolidayYear(ref HPMHolidayYear _Left, ref HPMHolidayYear _Right)
+	internal static int CompareHolidayYear(ref HPMSdk.HPMHolidayYear _Left, ref HPMSdk.HPMHolidayYear _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -212,7 +212,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareTaskField(ref HPMTaskField _Left, ref HPMTaskField _Right)
+	internal static int CompareTaskField(ref HPMSdk.HPMTaskField _Left, ref HPMSdk.HPMTaskField _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -221,7 +221,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareVariantData(ref HPMVariantData _Left, ref HPMVariantData _Right)
+	internal static int CompareVariantData(ref HPMSdk.HPMVariantData _Left, ref HPMSdk.HPMVariantData _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -239,7 +239,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareColumn(ref HPMColumn _Left, ref HPMColumn _Right)
+	internal static int CompareColumn(ref HPMSdk.HPMColumn _Left, ref HPMSdk.HPMColumn _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -248,7 +248,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareFindCriteriaData(ref HPMFindCriteriaData _Left, ref HPMFindCriteriaData _Right)
+	internal static int CompareFindCriteriaData(ref HPMSdk.HPMFindCriteriaData _Left, ref HPMSdk.HPMFindCriteriaData _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -257,7 +257,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareFindCriteriaConnection(ref HPMFindCriteriaConnection _Left, ref HPMFindCriteriaConnection _Right)
+	internal static int CompareFindCriteriaConnection(ref HPMSdk.HPMFindCriteriaConnection _Left, ref HPMSdk.HPMFindCriteriaConnection _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -275,7 +275,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareFindCriteriaDataListItem(ref HPMFindCriteriaDataListItem _Left, ref HPMFindCriteriaDataListItem _Right)
+	internal static int CompareFindCriteriaDataListItem(ref HPMSdk.HPMFindCriteriaDataListItem _Left, ref HPMSdk.HPMFindCriteriaDataListItem _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -284,7 +284,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int ComparePeriodicityType(ref EHPMPeriodicityType _Left, ref EHPMPeriodicityType _Right)
+	internal static int ComparePeriodicityType(ref HPMSdk.EHPMPeriodicityType _Left, ref HPMSdk.EHPMPeriodicityType _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -293,7 +293,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareResourceDefinitionList(ref HPMResourceDefinitionList _Left, ref HPMResourceDefinitionList _Right)
+	internal static int CompareResourceDefinitionList(ref HPMSdk.HPMResourceDefinitionList _Left, ref HPMSdk.HPMResourceDefinitionList _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -302,7 +302,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareListIcon(ref EHPMListIcon _Left, ref EHPMListIcon _Right)
+	internal static int CompareListIcon(ref HPMSdk.EHPMListIcon _Left, ref HPMSdk.EHPMListIcon _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -311,7 +311,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareReportEmailProperties(ref HPMReportEmailProperties _Left, ref HPMReportEmailProperties _Right)
+	internal static int CompareReportEmailProperties(ref HPMSdk.HPMReportEmailProperties _Left, ref HPMSdk.HPMReportEmailProperties _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -320,7 +320,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareReportSortGroupProperties(ref HPMReportSortGroupProperties _Left, ref HPMReportSortGroupProperties _Right)
+	internal static int CompareReportSortGroupProperties(ref HPMSdk.HPMReportSortGroupProperties _Left, ref HPMSdk.HPMReportSortGroupProperties _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -329,7 +329,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareFindCriteria(ref HPMFindCriteria _Left, ref HPMFindCriteria _Right)
+	internal static int CompareFindCriteria(ref HPMSdk.HPMFindCriteria _Left, ref HPMSdk.HPMFindCriteria _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -338,7 +338,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareReport(ref HPMReport _Left, ref HPMReport _Right)
+	internal static int CompareReport(ref HPMSdk.HPMReport _Left, ref HPMSdk.HPMReport _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -347,7 +347,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareTimesheetActivity(ref HPMTimesheetActivity _Left, ref HPMTimesheetActivity _Right)
+	internal static int CompareTimesheetActivity(ref HPMSdk.HPMTimesheetActivity _Left, ref HPMSdk.HPMTimesheetActivity _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -356,7 +356,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareTimesheetConfigRow(ref HPMTimesheetConfigRow _Left, ref HPMTimesheetConfigRow _Right)
+	internal static int CompareTimesheetConfigRow(ref HPMSdk.HPMTimesheetConfigRow _Left, ref HPMSdk.HPMTimesheetConfigRow _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -365,7 +365,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareDashboardPageLayoutChart(ref HPMDashboardPageLayoutChart _Left, ref HPMDashboardPageLayoutChart _Right)
+	internal static int CompareDashboardPageLayoutChart(ref HPMSdk.HPMDashboardPageLayoutChart _Left, ref HPMSdk.HPMDashboardPageLayoutChart _Right)
 	{
 		HPMDashboardPageLayoutChart right = _Right;
 		HPMDashboardPageLayoutChart left = _Left;
@@ -383,7 +383,7 @@ internal partial class Module1
 		return left > right ? 1 : 0;
 	}
 
-	internal static int CompareDashboardPageLayoutColumn(ref HPMDashboardPageLayoutColumn _Left, ref HPMDashboardPageLayoutColumn _Right)
+	internal static int CompareDashboardPageLayoutColumn(ref HPMSdk.HPMDashboardPageLayoutColumn _Left, ref HPMSdk.HPMDashboardPageLayoutColumn _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -392,7 +392,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareDashboardChartBounds(ref HPMDashboardChartBounds _Left, ref HPMDashboardChartBounds _Right)
+	internal static int CompareDashboardChartBounds(ref HPMSdk.HPMDashboardChartBounds _Left, ref HPMSdk.HPMDashboardChartBounds _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -401,7 +401,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareDashboardChartIdealBurndown(ref HPMDashboardChartIdealBurndown _Left, ref HPMDashboardChartIdealBurndown _Right)
+	internal static int CompareDashboardChartIdealBurndown(ref HPMSdk.HPMDashboardChartIdealBurndown _Left, ref HPMSdk.HPMDashboardChartIdealBurndown _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -410,7 +410,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareDashboardChartPresentationConfig(ref HPMDashboardChartPresentationConfig _Left, ref HPMDashboardChartPresentationConfig _Right)
+	internal static int CompareDashboardChartPresentationConfig(ref HPMSdk.HPMDashboardChartPresentationConfig _Left, ref HPMSdk.HPMDashboardChartPresentationConfig _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -419,7 +419,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareDashboardChartResultSetDimensions(ref HPMDashboardChartResultSetDimensions _Left, ref HPMDashboardChartResultSetDimensions _Right)
+	internal static int CompareDashboardChartResultSetDimensions(ref HPMSdk.HPMDashboardChartResultSetDimensions _Left, ref HPMSdk.HPMDashboardChartResultSetDimensions _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -428,7 +428,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareDashboardChartResultSetMeasures(ref HPMDashboardChartResultSetMeasures _Left, ref HPMDashboardChartResultSetMeasures _Right)
+	internal static int CompareDashboardChartResultSetMeasures(ref HPMSdk.HPMDashboardChartResultSetMeasures _Left, ref HPMSdk.HPMDashboardChartResultSetMeasures _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -437,7 +437,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareDashboardChartDataIdentifier(ref HPMDashboardChartDataIdentifier _Left, ref HPMDashboardChartDataIdentifier _Right)
+	internal static int CompareDashboardChartDataIdentifier(ref HPMSdk.HPMDashboardChartDataIdentifier _Left, ref HPMSdk.HPMDashboardChartDataIdentifier _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -446,7 +446,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareDashboardChartLimitByDataIdentifiers(ref HPMDashboardChartLimitByDataIdentifiers _Left, ref HPMDashboardChartLimitByDataIdentifiers _Right)
+	internal static int CompareDashboardChartLimitByDataIdentifiers(ref HPMSdk.HPMDashboardChartLimitByDataIdentifiers _Left, ref HPMSdk.HPMDashboardChartLimitByDataIdentifiers _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -455,7 +455,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareDashboardChartLimitTime(ref HPMDashboardChartLimitTime _Left, ref HPMDashboardChartLimitTime _Right)
+	internal static int CompareDashboardChartLimitTime(ref HPMSdk.HPMDashboardChartLimitTime _Left, ref HPMSdk.HPMDashboardChartLimitTime _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -464,7 +464,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareDashboardChartLimitNumericValue(ref HPMDashboardChartLimitNumericValue _Left, ref HPMDashboardChartLimitNumericValue _Right)
+	internal static int CompareDashboardChartLimitNumericValue(ref HPMSdk.HPMDashboardChartLimitNumericValue _Left, ref HPMSdk.HPMDashboardChartLimitNumericValue _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -473,7 +473,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareDashboardChartLimit(ref HPMDashboardChartLimit _Left, ref HPMDashboardChartLimit _Right)
+	internal static int CompareDashboardChartLimit(ref HPMSdk.HPMDashboardChartLimit _Left, ref HPMSdk.HPMDashboardChartLimit _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -482,7 +482,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareDashboardChartDimensionGroupExpansion(ref EHPMDashboardChartDimensionGroupExpansion _Left, ref EHPMDashboardChartDimensionGroupExpansion _Right)
+	internal static int CompareDashboardChartDimensionGroupExpansion(ref HPMSdk.EHPMDashboardChartDimensionGroupExpansion _Left, ref HPMSdk.EHPMDashboardChartDimensionGroupExpansion _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -491,7 +491,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareDashboardChartForecastingConfig(ref HPMDashboardChartForecastingConfig _Left, ref HPMDashboardChartForecastingConfig _Right)
+	internal static int CompareDashboardChartForecastingConfig(ref HPMSdk.HPMDashboardChartForecastingConfig _Left, ref HPMSdk.HPMDashboardChartForecastingConfig _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -500,7 +500,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareDashboardChartFilter(ref HPMDashboardChartFilter _Left, ref HPMDashboardChartFilter _Right)
+	internal static int CompareDashboardChartFilter(ref HPMSdk.HPMDashboardChartFilter _Left, ref HPMSdk.HPMDashboardChartFilter _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -509,7 +509,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareDashboardChartDimension(ref HPMDashboardChartDimension _Left, ref HPMDashboardChartDimension _Right)
+	internal static int CompareDashboardChartDimension(ref HPMSdk.HPMDashboardChartDimension _Left, ref HPMSdk.HPMDashboardChartDimension _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -518,7 +518,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareDashboardChartMeasure(ref HPMDashboardChartMeasure _Left, ref HPMDashboardChartMeasure _Right)
+	internal static int CompareDashboardChartMeasure(ref HPMSdk.HPMDashboardChartMeasure _Left, ref HPMSdk.HPMDashboardChartMeasure _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -527,7 +527,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareDashboardChartItemViewConfig(ref HPMDashboardChartItemViewConfig _Left, ref HPMDashboardChartItemViewConfig _Right)
+	internal static int CompareDashboardChartItemViewConfig(ref HPMSdk.HPMDashboardChartItemViewConfig _Left, ref HPMSdk.HPMDashboardChartItemViewConfig _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -536,7 +536,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareCommunicationChannelPacket(ref HPMCommunicationChannelPacket _Left, ref HPMCommunicationChannelPacket _Right)
+	internal static int CompareCommunicationChannelPacket(ref HPMSdk.HPMCommunicationChannelPacket _Left, ref HPMSdk.HPMCommunicationChannelPacket _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -545,7 +545,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareTimesheetDay(ref HPMTimesheetDay _Left, ref HPMTimesheetDay _Right)
+	internal static int CompareTimesheetDay(ref HPMSdk.HPMTimesheetDay _Left, ref HPMSdk.HPMTimesheetDay _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -554,7 +554,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareChatRoom(ref HPMChatRoom _Left, ref HPMChatRoom _Right)
+	internal static int CompareChatRoom(ref HPMSdk.HPMChatRoom _Left, ref HPMSdk.HPMChatRoom _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -563,7 +563,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareWorkflowUpdateData(ref HPMChangeCallbackData_WorkflowUpdateData _Left, ref HPMChangeCallbackData_WorkflowUpdateData _Right)
+	internal static int CompareWorkflowUpdateData(ref HPMSdk.HPMChangeCallbackData_WorkflowUpdateData _Left, ref HPMSdk.HPMChangeCallbackData_WorkflowUpdateData _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -572,7 +572,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareWorkflowsDeletedData(ref HPMChangeCallbackData_WorkflowsDeletedData _Left, ref HPMChangeCallbackData_WorkflowsDeletedData _Right)
+	internal static int CompareWorkflowsDeletedData(ref HPMSdk.HPMChangeCallbackData_WorkflowsDeletedData _Left, ref HPMSdk.HPMChangeCallbackData_WorkflowsDeletedData _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -581,7 +581,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareFieldUpdateData(ref HPMChangeCallbackData_FieldUpdateData _Left, ref HPMChangeCallbackData_FieldUpdateData _Right)
+	internal static int CompareFieldUpdateData(ref HPMSdk.HPMChangeCallbackData_FieldUpdateData _Left, ref HPMSdk.HPMChangeCallbackData_FieldUpdateData _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -590,7 +590,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareTaskUpdateData(ref HPMChangeCallbackData_TaskUpdateData _Left, ref HPMChangeCallbackData_TaskUpdateData _Right)
+	internal static int CompareTaskUpdateData(ref HPMSdk.HPMChangeCallbackData_TaskUpdateData _Left, ref HPMSdk.HPMChangeCallbackData_TaskUpdateData _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -599,7 +599,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareTaskCreateUnifiedTask(ref HPMChangeCallbackData_TaskCreateUnifiedTask _Left, ref HPMChangeCallbackData_TaskCreateUnifiedTask _Right)
+	internal static int CompareTaskCreateUnifiedTask(ref HPMSdk.HPMChangeCallbackData_TaskCreateUnifiedTask _Left, ref HPMSdk.HPMChangeCallbackData_TaskCreateUnifiedTask _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -608,7 +608,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareDynamicCustomSettingsValues(ref HPMDynamicCustomSettingsValues _Left, ref HPMDynamicCustomSettingsValues _Right)
+	internal static int CompareDynamicCustomSettingsValues(ref HPMSdk.HPMDynamicCustomSettingsValues _Left, ref HPMSdk.HPMDynamicCustomSettingsValues _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -617,7 +617,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareSDKSyncMethod(ref EHPMSDKSyncMethod _Left, ref EHPMSDKSyncMethod _Right)
+	internal static int CompareSDKSyncMethod(ref HPMSdk.EHPMSDKSyncMethod _Left, ref HPMSdk.EHPMSDKSyncMethod _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -626,7 +626,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareResourcePasswordFlag(ref EHPMResourcePasswordFlag _Left, ref EHPMResourcePasswordFlag _Right)
+	internal static int CompareResourcePasswordFlag(ref HPMSdk.EHPMResourcePasswordFlag _Left, ref HPMSdk.EHPMResourcePasswordFlag _Right)
 	{
 		uint left = (uint)_Left;
 		uint right = (uint)_Right;
@@ -637,7 +637,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareDataHistoryClientOrigin(ref EHPMDataHistoryClientOrigin _Left, ref EHPMDataHistoryClientOrigin _Right)
+	internal static int CompareDataHistoryClientOrigin(ref HPMSdk.EHPMDataHistoryClientOrigin _Left, ref HPMSdk.EHPMDataHistoryClientOrigin _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -646,7 +646,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareProjectDefaultEditorMode(ref EHPMProjectDefaultEditorMode _Left, ref EHPMProjectDefaultEditorMode _Right)
+	internal static int CompareProjectDefaultEditorMode(ref HPMSdk.EHPMProjectDefaultEditorMode _Left, ref HPMSdk.EHPMProjectDefaultEditorMode _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -655,7 +655,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareProjectAgileTemplate(ref EHPMProjectAgileTemplate _Left, ref EHPMProjectAgileTemplate _Right)
+	internal static int CompareProjectAgileTemplate(ref HPMSdk.EHPMProjectAgileTemplate _Left, ref HPMSdk.EHPMProjectAgileTemplate _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -664,7 +664,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareProjectCustomColumnsColumnDropListItem(ref HPMProjectCustomColumnsColumnDropListItem _Left, ref HPMProjectCustomColumnsColumnDropListItem _Right)
+	internal static int CompareProjectCustomColumnsColumnDropListItem(ref HPMSdk.HPMProjectCustomColumnsColumnDropListItem _Left, ref HPMSdk.HPMProjectCustomColumnsColumnDropListItem _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -673,7 +673,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareProjectCustomColumnsColumnSDKData(ref HPMProjectCustomColumnsColumnSDKData _Left, ref HPMProjectCustomColumnsColumnSDKData _Right)
+	internal static int CompareProjectCustomColumnsColumnSDKData(ref HPMSdk.HPMProjectCustomColumnsColumnSDKData _Left, ref HPMSdk.HPMProjectCustomColumnsColumnSDKData _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -682,7 +682,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareOptionalBoolean(ref EHPMOptionalBoolean _Left, ref EHPMOptionalBoolean _Right)
+	internal static int CompareOptionalBoolean(ref HPMSdk.EHPMOptionalBoolean _Left, ref HPMSdk.EHPMOptionalBoolean _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -691,7 +691,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareProjectWorkflowConnection(ref HPMProjectWorkflowConnection _Left, ref HPMProjectWorkflowConnection _Right)
+	internal static int CompareProjectWorkflowConnection(ref HPMSdk.HPMProjectWorkflowConnection _Left, ref HPMSdk.HPMProjectWorkflowConnection _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -700,7 +700,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareProjectWorkflowRequiredField(ref HPMProjectWorkflowRequiredField _Left, ref HPMProjectWorkflowRequiredField _Right)
+	internal static int CompareProjectWorkflowRequiredField(ref HPMSdk.HPMProjectWorkflowRequiredField _Left, ref HPMSdk.HPMProjectWorkflowRequiredField _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -709,7 +709,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareWorkflowStatusChange(ref HPMWorkflowStatusChange _Left, ref HPMWorkflowStatusChange _Right)
+	internal static int CompareWorkflowStatusChange(ref HPMSdk.HPMWorkflowStatusChange _Left, ref HPMSdk.HPMWorkflowStatusChange _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -718,7 +718,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareTaskFieldData(ref HPMTaskFieldData _Left, ref HPMTaskFieldData _Right)
+	internal static int CompareTaskFieldData(ref HPMSdk.HPMTaskFieldData _Left, ref HPMSdk.HPMTaskFieldData _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -727,7 +727,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareProjectWorkflowProperties(ref HPMProjectWorkflowProperties _Left, ref HPMProjectWorkflowProperties _Right)
+	internal static int CompareProjectWorkflowProperties(ref HPMSdk.HPMProjectWorkflowProperties _Left, ref HPMSdk.HPMProjectWorkflowProperties _Right)
 	{
 		if (_Left < _Right)
 			return -1;
@@ -736,7 +736,52 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static int CompareProjectWorkflowObject(ref HPMProjectWorkflowObject _Left, ref HPMProjectWorkflowObject _Right)
+	internal static int CompareProjectWorkflowObject(ref HPMSdk.HPMProjectWorkflowObject _Left, ref HPMSdk.HPMProjectWorkflowObject _Right)
+	{
+		if (_Left < _Right)
+			return -1;
+		if (_Right < _Left)
+			return 1;
+		return 0;
+	}
+
+	internal static int CompareDataHistoryOrigin(ref HPMSdk.EHPMDataHistoryOrigin _Left, ref HPMSdk.EHPMDataHistoryOrigin _Right)
+	{
+		if (_Left < _Right)
+			return -1;
+		if (_Left > _Right)
+			return 1;
+		return 0;
+	}
+
+	internal static int CompareDataHistoryEntryFilter(ref HPMSdk.HPMDataHistoryEntryFilter _Left, ref HPMSdk.HPMDataHistoryEntryFilter _Right)
+	{
+		if (_Left < _Right)
+			return -1;
+		if (_Right < _Left)
+			return 1;
+		return 0;
+	}
+
+	internal static int CompareDataHistoryFilter(ref HPMSdk.HPMDataHistoryFilter _Left, ref HPMSdk.HPMDataHistoryFilter _Right)
+	{
+		if (_Left < _Right)
+			return -1;
+		if (_Right < _Left)
+			return 1;
+		return 0;
+	}
+
+	internal static int CompareDataHistoryTimePosition(ref HPMSdk.HPMDataHistoryTimePosition _Left, ref HPMSdk.HPMDataHistoryTimePosition _Right)
+	{
+		if (_Left < _Right)
+			return -1;
+		if (_Right < _Left)
+			return 1;
+		return 0;
+	}
+
+	internal static int CompareVersionControlMetaDataEntry(ref HPMSdk.HPMVersionControlMetaDataEntry _Left, ref HPMSdk.HPMVersionControlMetaDataEntry _Right)
 	{
 		if (_Left < _Right)
 			return -1;

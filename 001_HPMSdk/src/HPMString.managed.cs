@@ -5,6 +5,32 @@ namespace HPMSdk
 {
 	public partial class HPMUntranslatedString : ICloneable, IDisposable
 	{
+		public HPMUntranslatedString()
+		{
+			m_RefOrigObject = new HPMHelper_RefOriginalObject();
+			m_pContainer = new CManagedSharedPtr();
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public static bool operator ==(HPMUntranslatedString _Left, HPMUntranslatedString _Right)
+		{
+			if ((object)_Right == null)
+				return (object)_Left == null;
+			if ((object)_Left == null)
+				return false;
+			return HPMHelper_RefOriginalObject.Compare(_Left.m_RefOrigObject, _Right.m_RefOrigObject) == 0;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public static bool operator <(HPMUntranslatedString _Left, HPMUntranslatedString _Right)
+		{
+			if ((object)_Left == null)
+				return (object)_Right != null;
+			if ((object)_Right == null)
+				return false;
+			return HPMHelper_RefOriginalObject.Compare(_Left.m_RefOrigObject, _Right.m_RefOrigObject) < 0;
+		}
+
 		private readonly HPMHelper_RefOriginalObject m_RefOrigObject;
 		private readonly CManagedSharedPtr m_pContainer;
 
@@ -13,7 +39,7 @@ namespace HPMSdk
 			HPMHelper_RefOriginalObject pRef = this.m_RefOrigObject;
 
 			if (pRef.m_pRef != null)
-				return pRef.m_pRef->m_pOrgObject;
+				return (global::HPMUntranslatedString*)pRef.m_pRef->m_pPtr;
 
 			return null;
 		}

@@ -72,23 +72,23 @@ namespace HPMSdk
             {
                 return false;
             }
-            if (modOperators.StrCmp_HPMUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
             {
                 return true;
             }
-            if (modOperators.StrCmp_HPMUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
             {
                 return false;
             }
-            if (modOperators.StrCmp_HPMUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
             {
                 return true;
             }
-            if (modOperators.StrCmp_HPMUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
             {
                 return false;
             }
-            return modOperators.StrCmp_HPMUniqueID(ref _Left.m_ProjectID, ref _Right.m_ProjectID) < 0;
+            return Module1.CompareUniqueID(ref _Left.m_ProjectID, ref _Right.m_ProjectID) < 0;
         }
 
         public static bool operator >(HPMChangeCallbackData_ProjectPropertiesChange _Left, HPMChangeCallbackData_ProjectPropertiesChange _Right)

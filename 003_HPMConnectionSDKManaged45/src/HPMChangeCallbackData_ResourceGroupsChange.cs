@@ -76,15 +76,15 @@ namespace HPMSdk
 			{
 				return false;
 			}
-			if (_Left.m_ChangedByResourceID.CompareTo(_Right.m_ChangedByResourceID) < 0)
+			if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
 			{
 				return true;
 			}
-			if (_Left.m_ChangedByResourceID.CompareTo(_Right.m_ChangedByResourceID) > 0)
+			if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
 			{
 				return false;
 			}
-			return _Left.m_ChangedByImpersonatedResourceID.CompareTo(_Right.m_ChangedByImpersonatedResourceID) < 0;
+			return Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0;
 		}
 
 		public static bool operator >(HPMChangeCallbackData_ResourceGroupsChange _Left, HPMChangeCallbackData_ResourceGroupsChange _Right)

@@ -1,6 +1,6 @@
 using System;
 
-namespace NorraNex
+namespace HPMSdk
 {
     public class HPMTaskCreateUnifiedReference : ICloneable
     {

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace NorraNex
+namespace HPMSdk
 {
 	public class HPMCertificateSettings : ICloneable
 	{

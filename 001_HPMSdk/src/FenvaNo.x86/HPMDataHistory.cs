@@ -2,10 +2,64 @@ using System;
 using System.Runtime.InteropServices;
 using System.Threading;
 
-namespace NorraNex
+namespace HPMSdk
 {
 	public partial class HPMDataHistory : ICloneable, IDisposable
 	{
+		public HPMDataHistory()
+		{
+			m_RefOrigObject = new HPMHelper_RefOriginalObject();
+			m_pContainer = new CManagedSharedPtr();
+			m_HistoryEntries = new HPMDataHistoryEntry[0];
+			m_Delivered = new HPMDataHistoryTimePosition();
+			m_Earliest = new HPMDataHistoryTimePosition();
+			m_Latests = new HPMDataHistoryTimePosition();
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public static bool operator ==(HPMDataHistory _Left, HPMDataHistory _Right)
+		{
+			if ((object)_Right == null)
+				return (object)_Left == null;
+			if ((object)_Left == null)
+				return false;
+			return HPMHelper_RefOriginalObject.Compare(_Left.m_RefOrigObject, _Right.m_RefOrigObject) == 0 && CompareHistory(_Left, _Right) == 0;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public static bool operator <(HPMDataHistory _Left, HPMDataHistory _Right)
+		{
+			if ((object)_Left == null)
+				return (object)_Right != null;
+			if ((object)_Right == null)
+				return false;
+			int objectOrder = HPMHelper_RefOriginalObject.Compare(_Left.m_RefOrigObject, _Right.m_RefOrigObject);
+			if (objectOrder != 0)
+				return objectOrder < 0;
+			return CompareHistory(_Left, _Right) < 0;
+		}
+
+		private static int CompareHistory(HPMDataHistory _Left, HPMDataHistory _Right)
+		{
+			int count = _Left.m_HistoryEntries.Length;
+			if (count != _Right.m_HistoryEntries.Length)
+				return count < _Right.m_HistoryEntries.Length ? -1 : 1;
+			for (int i = 0; i < count; i++)
+			{
+				if (_Left.m_HistoryEntries[i] < _Right.m_HistoryEntries[i])
+					return -1;
+				if (_Right.m_HistoryEntries[i] < _Left.m_HistoryEntries[i])
+					return 1;
+			}
+			if (_Left.m_Delivered != _Right.m_Delivered)
+				return _Left.m_Delivered < _Right.m_Delivered ? -1 : 1;
+			if (_Left.m_Earliest != _Right.m_Earliest)
+				return _Left.m_Earliest < _Right.m_Earliest ? -1 : 1;
+			if (_Left.m_Latests != _Right.m_Latests)
+				return _Left.m_Latests < _Right.m_Latests ? -1 : 1;
+			return 0;
+		}
+
 		private readonly HPMHelper_RefOriginalObject m_RefOrigObject;
 
 		private readonly CManagedSharedPtr m_pContainer;

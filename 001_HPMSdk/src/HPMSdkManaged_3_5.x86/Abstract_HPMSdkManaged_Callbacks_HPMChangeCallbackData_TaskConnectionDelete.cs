@@ -64,23 +64,23 @@ namespace HPMSdk
             {
                 return false;
 			}
-			if(HPMUniqueIDCompare.Compare(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
+			if(Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
             {
                 return true;
             }
-            if(HPMUniqueIDCompare.Compare(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
+            if(Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
             {
                 return false;
             }
-            if(HPMUniqueIDCompare.Compare(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
+            if(Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
             {
                 return true;
             }
-            if(HPMUniqueIDCompare.Compare(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
+            if(Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
             {
                 return false;
             }
-            if(HPMUniqueIDCompare.Compare(ref _Left.m_ConnectionID, ref _Right.m_ConnectionID) < 0)
+            if(Module1.CompareUniqueID(ref _Left.m_ConnectionID, ref _Right.m_ConnectionID) < 0)
             {
                 return true;
 			}

@@ -89,13 +89,13 @@ public class HPMChangeCallbackData_GlobalServerNameChange : System.ICloneable
     {
       return (_Left.m_bChangeInitiatedFromThisSession == false && _Right.m_bChangeInitiatedFromThisSession == true);
     }
-    if (HPMUniqueID_Helpers.Compare(_Left.m_ChangedByResourceID, _Right.m_ChangedByResourceID) != 0)                 // Compare arg type: Class
+    if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) != 0)                 // Compare arg type: Class
     {
-      return (HPMUniqueID_Helpers.Compare(_Left.m_ChangedByResourceID, _Right.m_ChangedByResourceID) < 0);
+      return (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0);
     }
-    if (HPMUniqueID_Helpers.Compare(_Left.m_ChangedByImpersonatedResourceID, _Right.m_ChangedByImpersonatedResourceID) != 0)         // Compare arg type: Class
+    if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) != 0)         // Compare arg type: Class
     {
-      return (HPMUniqueID_Helpers.Compare(_Left.m_ChangedByImpersonatedResourceID, _Right.m_ChangedByImpersonatedResourceID) < 0);
+      return (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0);
     }
 #endregion
 
@@ -249,13 +249,13 @@ public class HPMChangeCallbackData_GlobalDocumentAttachmentLimitChange : System.
     {
       return (_Left.m_bChangeInitiatedFromThisSession == false && _Right.m_bChangeInitiatedFromThisSession == true);
     }
-    if (HPMUniqueID_Helpers.Compare(_Left.m_ChangedByResourceID, _Right.m_ChangedByResourceID) != 0)                 // Compare arg type: Class
+    if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) != 0)                 // Compare arg type: Class
     {
-      return (HPMUniqueID_Helpers.Compare(_Left.m_ChangedByResourceID, _Right.m_ChangedByResourceID) < 0);
+      return (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0);
     }
-    if (HPMUniqueID_Helpers.Compare(_Left.m_ChangedByImpersonatedResourceID, _Right.m_ChangedByImpersonatedResourceID) != 0)         // Compare arg type: Class
+    if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) != 0)         // Compare arg type: Class
     {
-      return (HPMUniqueID_Helpers.Compare(_Left.m_ChangedByImpersonatedResourceID, _Right.m_ChangedByImpersonatedResourceID) < 0);
+      return (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0);
     }
 #endregion
 
@@ -568,9 +568,9 @@ public class HPMChangeCallbackData_CommunicationChannelPacketReceived : System.I
     {
       return (_Left.m_FromSessionID < _Right.m_FromSessionID);
     }
-    if (HPMCommunicationChannelPacket_Helpers.Compare(_Left.m_Packet, _Right.m_Packet) != 0) // Compare arg type class
+    if (Module1.CompareCommunicationChannelPacket(ref _Left.m_Packet, ref _Right.m_Packet) != 0) // Compare arg type class
     {
-      return (HPMCommunicationChannelPacket_Helpers.Compare(_Left.m_Packet, _Right.m_Packet) < 0) ;
+      return (Module1.CompareCommunicationChannelPacket(ref _Left.m_Packet, ref _Right.m_Packet) < 0) ;
     }
 #endregion
 
@@ -732,9 +732,9 @@ public class HPMChangeCallbackData_CommunicationChannelPacketDropped : System.IC
     {
       return (_Left.m_FromSessionID < _Right.m_FromSessionID);
     }
-    if (HPMCommunicationChannelPacket_Helpers.Compare(_Left.m_Packet, _Right.m_Packet) != 0) // Compare arg type class
+    if (Module1.CompareCommunicationChannelPacket(ref _Left.m_Packet, ref _Right.m_Packet) != 0) // Compare arg type class
     {
-      return (HPMCommunicationChannelPacket_Helpers.Compare(_Left.m_Packet, _Right.m_Packet) < 0) ;
+      return (Module1.CompareCommunicationChannelPacket(ref _Left.m_Packet, ref _Right.m_Packet) < 0) ;
     }
     if (_Left.m_Reason != _Right.m_Reason)                       // Compare arg type: enum
     {

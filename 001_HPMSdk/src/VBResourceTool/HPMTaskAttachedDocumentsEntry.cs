@@ -58,11 +58,11 @@ namespace HPMSdk
 			{
 				return false;
 			}
-			if (_Left.m_AddedByResource.CompareTo(_Right.m_AddedByResource) < 0)
+			if (Module1.CompareUniqueID(ref _Left.m_AddedByResource, ref _Right.m_AddedByResource) < 0)
 			{
 				return true;
 			}
-			if (_Left.m_AddedByResource.CompareTo(_Right.m_AddedByResource) > 0)
+			if (Module1.CompareUniqueID(ref _Left.m_AddedByResource, ref _Right.m_AddedByResource) > 0)
 			{
 				return false;
 			}

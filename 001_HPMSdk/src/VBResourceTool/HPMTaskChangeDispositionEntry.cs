@@ -96,11 +96,11 @@ namespace HPMSdk
 			{
 				return false;
 			}
-			if (_Left.m_TaskRefID.CompareTo(_Right.m_TaskRefID) < 0)
+			if (Module1.CompareUniqueID(ref _Left.m_TaskRefID, ref _Right.m_TaskRefID) < 0)
 			{
 				return true;
 			}
-			if (_Left.m_TaskRefID.CompareTo(_Right.m_TaskRefID) > 0)
+			if (Module1.CompareUniqueID(ref _Left.m_TaskRefID, ref _Right.m_TaskRefID) > 0)
 			{
 				return false;
 			}
@@ -112,11 +112,11 @@ namespace HPMSdk
 			{
 				return false;
 			}
-			if (_Left.m_PreviousRefID.CompareTo(_Right.m_PreviousRefID) < 0)
+			if (Module1.CompareUniqueID(ref _Left.m_PreviousRefID, ref _Right.m_PreviousRefID) < 0)
 			{
 				return true;
 			}
-			if (_Left.m_PreviousRefID.CompareTo(_Right.m_PreviousRefID) > 0)
+			if (Module1.CompareUniqueID(ref _Left.m_PreviousRefID, ref _Right.m_PreviousRefID) > 0)
 			{
 				return false;
 			}
@@ -128,19 +128,19 @@ namespace HPMSdk
 			{
 				return false;
 			}
-			if (_Left.m_LinkedToSprint.CompareTo(_Right.m_LinkedToSprint) < 0)
+			if (Module1.CompareUniqueID(ref _Left.m_LinkedToSprint, ref _Right.m_LinkedToSprint) < 0)
 			{
 				return true;
 			}
-			if (_Left.m_LinkedToSprint.CompareTo(_Right.m_LinkedToSprint) > 0)
+			if (Module1.CompareUniqueID(ref _Left.m_LinkedToSprint, ref _Right.m_LinkedToSprint) > 0)
 			{
 				return false;
 			}
-			if (_Left.m_LinkedToPipelineTask.CompareTo(_Right.m_LinkedToPipelineTask) < 0)
+			if (Module1.CompareUniqueID(ref _Left.m_LinkedToPipelineTask, ref _Right.m_LinkedToPipelineTask) < 0)
 			{
 				return true;
 			}
-			if (_Left.m_LinkedToPipelineTask.CompareTo(_Right.m_LinkedToPipelineTask) > 0)
+			if (Module1.CompareUniqueID(ref _Left.m_LinkedToPipelineTask, ref _Right.m_LinkedToPipelineTask) > 0)
 			{
 				return false;
 			}

@@ -53,11 +53,11 @@ namespace HPMSdk
 			{
 				return false;
 			}
-			if (_Left.m_ResourceID.CompareTo(_Right.m_ResourceID) < 0)
+			if (Module1.CompareUniqueID(ref _Left.m_ResourceID, ref _Right.m_ResourceID) < 0)
 			{
 				return true;
 			}
-			if (_Left.m_ResourceID.CompareTo(_Right.m_ResourceID) > 0)
+			if (Module1.CompareUniqueID(ref _Left.m_ResourceID, ref _Right.m_ResourceID) > 0)
 			{
 				return false;
 			}

@@ -4,6 +4,34 @@ namespace HPMSdk
 {
 	public partial class HPMDashboardChartSubscription : ICloneable, IDisposable
 	{
+		public HPMDashboardChartSubscription()
+		{
+			m_RefOrigObject = new HPMHelper_RefOriginalObject();
+			m_pContainer = new CManagedSharedPtr();
+			m_ChartID = new HPMUniqueID();
+		}
+
+		public static bool operator ==(HPMDashboardChartSubscription _Left, HPMDashboardChartSubscription _Right)
+		{
+			if ((object)_Right == null)
+				return (object)_Left == null;
+			if ((object)_Left == null)
+				return false;
+			return HPMHelper_RefOriginalObject.Compare(_Left.m_RefOrigObject, _Right.m_RefOrigObject) == 0 && _Left.m_ChartID == _Right.m_ChartID;
+		}
+
+		public static bool operator <(HPMDashboardChartSubscription _Left, HPMDashboardChartSubscription _Right)
+		{
+			if ((object)_Left == null)
+				return (object)_Right != null;
+			if ((object)_Right == null)
+				return false;
+			int objectOrder = HPMHelper_RefOriginalObject.Compare(_Left.m_RefOrigObject, _Right.m_RefOrigObject);
+			if (objectOrder != 0)
+				return objectOrder < 0;
+			return _Left.m_ChartID < _Right.m_ChartID;
+		}
+
 		internal unsafe void* GetOriginalObject()
 		{
 			return ((m_RefOrigObject.m_pRef == null) ? null : *(void**)((byte*)m_RefOrigObject.m_pRef + sizeof(int)));

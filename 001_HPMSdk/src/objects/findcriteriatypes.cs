@@ -463,11 +463,11 @@ namespace HPMSdk
             }
             for (num = 0; num < listItems.Length; num++)
             {
-                if (HPMFindCriteriaDataListItem.Compare(ref listItems[num], ref _Right.m_ListItems[num]) < 0)
+                if (Module1.CompareFindCriteriaDataListItem(ref listItems[num], ref _Right.m_ListItems[num]) < 0)
                 {
                     return true;
                 }
-                if (HPMFindCriteriaDataListItem.Compare(ref _Left.m_ListItems[num], ref _Right.m_ListItems[num]) > 0)
+                if (Module1.CompareFindCriteriaDataListItem(ref _Left.m_ListItems[num], ref _Right.m_ListItems[num]) > 0)
                 {
                     break;
                 }
@@ -581,11 +581,11 @@ namespace HPMSdk
             }
             for (num = 0; num < listItems.Length; num++)
             {
-                if (HPMFindCriteriaDataListItem.Compare(ref listItems[num], ref _Right.m_ListItems[num]) < 0)
+                if (Module1.CompareFindCriteriaDataListItem(ref listItems[num], ref _Right.m_ListItems[num]) < 0)
                 {
                     return true;
                 }
-                if (HPMFindCriteriaDataListItem.Compare(ref _Left.m_ListItems[num], ref _Right.m_ListItems[num]) > 0)
+                if (Module1.CompareFindCriteriaDataListItem(ref _Left.m_ListItems[num], ref _Right.m_ListItems[num]) > 0)
                 {
                     break;
                 }

@@ -1,24 +1,24 @@
 using System;
-using NorraNex;
+using HPMSdk;
 
-namespace NorraNex
+namespace HPMSdk
 {
-    public class DORMETORChangeCallbackData_DashboardChartDelete : ICloneable
+    public class HPMChangeCallbackData_DashboardChartDelete : ICloneable
     {
         public bool m_bChangeInitiatedFromThisSession;
-        public DORMETORUniqueID m_ChangedByResourceID;
-        public DORMETORUniqueID m_ChangedByImpersonatedResourceID;
-        public DORMETORUniqueID m_ChartID;
-        public DORMETORUniqueID m_PageID;
-        public DORMETORChangeCallbackData_DashboardChartDelete()
+        public HPMUniqueID m_ChangedByResourceID;
+        public HPMUniqueID m_ChangedByImpersonatedResourceID;
+        public HPMUniqueID m_ChartID;
+        public HPMUniqueID m_PageID;
+        public HPMChangeCallbackData_DashboardChartDelete()
         {
-            this.m_ChangedByResourceID = new DORMETORUniqueID();
-            this.m_ChangedByImpersonatedResourceID = new DORMETORUniqueID();
-            this.m_ChartID = new DORMETORUniqueID();
-            this.m_PageID = new DORMETORUniqueID();
+            this.m_ChangedByResourceID = new HPMUniqueID();
+            this.m_ChangedByImpersonatedResourceID = new HPMUniqueID();
+            this.m_ChartID = new HPMUniqueID();
+            this.m_PageID = new HPMUniqueID();
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-        public static bool operator ==(DORMETORChangeCallbackData_DashboardChartDelete _Left, DORMETORChangeCallbackData_DashboardChartDelete _Right)
+        public static bool operator ==(HPMChangeCallbackData_DashboardChartDelete _Left, HPMChangeCallbackData_DashboardChartDelete _Right)
         {
             if (object.ReferenceEquals(_Right, null))
             {
@@ -51,12 +51,12 @@ namespace NorraNex
             return true;
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-        public static bool operator !=(DORMETORChangeCallbackData_DashboardChartDelete _Left, DORMETORChangeCallbackData_DashboardChartDelete _Right)
+        public static bool operator !=(HPMChangeCallbackData_DashboardChartDelete _Left, HPMChangeCallbackData_DashboardChartDelete _Right)
         {
             return ! (_Left == _Right);
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-        public static bool operator <(DORMETORChangeCallbackData_DashboardChartDelete _Left, DORMETORChangeCallbackData_DashboardChartDelete _Right)
+        public static bool operator <(HPMChangeCallbackData_DashboardChartDelete _Left, HPMChangeCallbackData_DashboardChartDelete _Right)
         {
             if (object.ReferenceEquals(_Left, null))
             {
@@ -107,28 +107,28 @@ namespace NorraNex
             return false;
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-        public static bool operator >(DORMETORChangeCallbackData_DashboardChartDelete _Left, DORMETORChangeCallbackData_DashboardChartDelete _Right)
+        public static bool operator >(HPMChangeCallbackData_DashboardChartDelete _Left, HPMChangeCallbackData_DashboardChartDelete _Right)
         {
             return _Right < _Left;
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-        public static bool operator <=(DORMETORChangeCallbackData_DashboardChartDelete _Left, DORMETORChangeCallbackData_DashboardChartDelete _Right)
+        public static bool operator <=(HPMChangeCallbackData_DashboardChartDelete _Left, HPMChangeCallbackData_DashboardChartDelete _Right)
         {
             return ! (_Right < _Left);
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-        public static bool operator >=(DORMETORChangeCallbackData_DashboardChartDelete _Left, DORMETORChangeCallbackData_DashboardChartDelete _Right)
+        public static bool operator >=(HPMChangeCallbackData_DashboardChartDelete _Left, HPMChangeCallbackData_DashboardChartDelete _Right)
         {
             return ! (_Left < _Right);
         }
         public virtual object Clone()
         {
-            DORMETORChangeCallbackData_DashboardChartDelete r = new DORMETORChangeCallbackData_DashboardChartDelete();
+            HPMChangeCallbackData_DashboardChartDelete r = new HPMChangeCallbackData_DashboardChartDelete();
             r.m_bChangeInitiatedFromThisSession = this.m_bChangeInitiatedFromThisSession;
-            r.m_ChangedByResourceID = (DORMETORUniqueID)this.m_ChangedByResourceID.Clone();
-            r.m_ChangedByImpersonatedResourceID = (DORMETORUniqueID)this.m_ChangedByImpersonatedResourceID.Clone();
-            r.m_ChartID = (DORMETORUniqueID)this.m_ChartID.Clone();
-            r.m_PageID = (DORMETORUniqueID)this.m_PageID.Clone();
+            r.m_ChangedByResourceID = (HPMUniqueID)this.m_ChangedByResourceID.Clone();
+            r.m_ChangedByImpersonatedResourceID = (HPMUniqueID)this.m_ChangedByImpersonatedResourceID.Clone();
+            r.m_ChartID = (HPMUniqueID)this.m_ChartID.Clone();
+            r.m_PageID = (HPMUniqueID)this.m_PageID.Clone();
             return r;
         }
     }

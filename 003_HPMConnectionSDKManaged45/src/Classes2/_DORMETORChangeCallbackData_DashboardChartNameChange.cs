@@ -1,22 +1,22 @@
 using System;
-using NorraNex;
+using HPMSdk;
 
-namespace NorraNex
+namespace HPMSdk
 {
-    public class DORMETORChangeCallbackData_DashboardChartNameChange : ICloneable
+    public class HPMChangeCallbackData_DashboardChartNameChange : ICloneable
     {
         public bool m_bChangeInitiatedFromThisSession;
-        public DORMETORUniqueID m_ChangedByResourceID;
-        public DORMETORUniqueID m_ChangedByImpersonatedResourceID;
-        public DORMETORUniqueID m_ChartID;
-        public DORMETORChangeCallbackData_DashboardChartNameChange()
+        public HPMUniqueID m_ChangedByResourceID;
+        public HPMUniqueID m_ChangedByImpersonatedResourceID;
+        public HPMUniqueID m_ChartID;
+        public HPMChangeCallbackData_DashboardChartNameChange()
         {
-            this.m_ChangedByResourceID = new DORMETORUniqueID();
-            this.m_ChangedByImpersonatedResourceID = new DORMETORUniqueID();
-            this.m_ChartID = new DORMETORUniqueID();
+            this.m_ChangedByResourceID = new HPMUniqueID();
+            this.m_ChangedByImpersonatedResourceID = new HPMUniqueID();
+            this.m_ChartID = new HPMUniqueID();
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-        public static bool operator ==(DORMETORChangeCallbackData_DashboardChartNameChange _Left, DORMETORChangeCallbackData_DashboardChartNameChange _Right)
+        public static bool operator ==(HPMChangeCallbackData_DashboardChartNameChange _Left, HPMChangeCallbackData_DashboardChartNameChange _Right)
         {
             if (object.ReferenceEquals(_Right, null))
             {
@@ -45,12 +45,12 @@ namespace NorraNex
             return true;
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-        public static bool operator !=(DORMETORChangeCallbackData_DashboardChartNameChange _Left, DORMETORChangeCallbackData_DashboardChartNameChange _Right)
+        public static bool operator !=(HPMChangeCallbackData_DashboardChartNameChange _Left, HPMChangeCallbackData_DashboardChartNameChange _Right)
         {
             return ! (_Left == _Right);
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-        public static bool operator <(DORMETORChangeCallbackData_DashboardChartNameChange _Left, DORMETORChangeCallbackData_DashboardChartNameChange _Right)
+        public static bool operator <(HPMChangeCallbackData_DashboardChartNameChange _Left, HPMChangeCallbackData_DashboardChartNameChange _Right)
         {
             if (object.ReferenceEquals(_Left, null))
             {
@@ -93,27 +93,27 @@ namespace NorraNex
             return false;
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-        public static bool operator >(DORMETORChangeCallbackData_DashboardChartNameChange _Left, DORMETORChangeCallbackData_DashboardChartNameChange _Right)
+        public static bool operator >(HPMChangeCallbackData_DashboardChartNameChange _Left, HPMChangeCallbackData_DashboardChartNameChange _Right)
         {
             return _Right < _Left;
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-        public static bool operator <=(DORMETORChangeCallbackData_DashboardChartNameChange _Left, DORMETORChangeCallbackData_DashboardChartNameChange _Right)
+        public static bool operator <=(HPMChangeCallbackData_DashboardChartNameChange _Left, HPMChangeCallbackData_DashboardChartNameChange _Right)
         {
             return ! (_Right < _Left);
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-        public static bool operator >=(DORMETORChangeCallbackData_DashboardChartNameChange _Left, DORMETORChangeCallbackData_DashboardChartNameChange _Right)
+        public static bool operator >=(HPMChangeCallbackData_DashboardChartNameChange _Left, HPMChangeCallbackData_DashboardChartNameChange _Right)
         {
             return ! (_Left < _Right);
         }
         public virtual object Clone()
         {
-            DORMETORChangeCallbackData_DashboardChartNameChange r = new DORMETORChangeCallbackData_DashboardChartNameChange();
+            HPMChangeCallbackData_DashboardChartNameChange r = new HPMChangeCallbackData_DashboardChartNameChange();
             r.m_bChangeInitiatedFromThisSession = this.m_bChangeInitiatedFromThisSession;
-            r.m_ChangedByResourceID = (DORMETORUniqueID)this.m_ChangedByResourceID.Clone();
-            r.m_ChangedByImpersonatedResourceID = (DORMETORUniqueID)this.m_ChangedByImpersonatedResourceID.Clone();
-            r.m_ChartID = (DORMETORUniqueID)this.m_ChartID.Clone();
+            r.m_ChangedByResourceID = (HPMUniqueID)this.m_ChangedByResourceID.Clone();
+            r.m_ChangedByImpersonatedResourceID = (HPMUniqueID)this.m_ChangedByImpersonatedResourceID.Clone();
+            r.m_ChartID = (HPMUniqueID)this.m_ChartID.Clone();
             return r;
         }
     }

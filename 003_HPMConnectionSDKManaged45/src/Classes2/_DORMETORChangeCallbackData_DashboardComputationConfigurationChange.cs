@@ -1,22 +1,22 @@
 using System;
-using NorraNex;
+using HPMSdk;
 
-namespace NorraNex
+namespace HPMSdk
 {
-    public class DORMETORChangeCallbackData_DashboardComputationConfigurationChange : ICloneable
+    public class HPMChangeCallbackData_DashboardComputationConfigurationChange : ICloneable
     {
         public bool m_bChangeInitiatedFromThisSession;
-        public DORMETORUniqueID m_ChangedByResourceID;
-        public DORMETORUniqueID m_ChangedByImpersonatedResourceID;
-        public DORMETORUniqueID m_ChartID;
-        public DORMETORChangeCallbackData_DashboardComputationConfigurationChange()
+        public HPMUniqueID m_ChangedByResourceID;
+        public HPMUniqueID m_ChangedByImpersonatedResourceID;
+        public HPMUniqueID m_ChartID;
+        public HPMChangeCallbackData_DashboardComputationConfigurationChange()
         {
-            this.m_ChangedByResourceID = new DORMETORUniqueID();
-            this.m_ChangedByImpersonatedResourceID = new DORMETORUniqueID();
-            this.m_ChartID = new DORMETORUniqueID();
+            this.m_ChangedByResourceID = new HPMUniqueID();
+            this.m_ChangedByImpersonatedResourceID = new HPMUniqueID();
+            this.m_ChartID = new HPMUniqueID();
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-        public static bool operator ==(DORMETORChangeCallbackData_DashboardComputationConfigurationChange _Left, DORMETORChangeCallbackData_DashboardComputationConfigurationChange _Right)
+        public static bool operator ==(HPMChangeCallbackData_DashboardComputationConfigurationChange _Left, HPMChangeCallbackData_DashboardComputationConfigurationChange _Right)
         {
             if (object.ReferenceEquals(_Right, null))
             {
@@ -45,12 +45,12 @@ namespace NorraNex
             return true;
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-        public static bool operator !=(DORMETORChangeCallbackData_DashboardComputationConfigurationChange _Left, DORMETORChangeCallbackData_DashboardComputationConfigurationChange _Right)
+        public static bool operator !=(HPMChangeCallbackData_DashboardComputationConfigurationChange _Left, HPMChangeCallbackData_DashboardComputationConfigurationChange _Right)
         {
             return ! (_Left == _Right);
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-        public static bool operator <(DORMETORChangeCallbackData_DashboardComputationConfigurationChange _Left, DORMETORChangeCallbackData_DashboardComputationConfigurationChange _Right)
+        public static bool operator <(HPMChangeCallbackData_DashboardComputationConfigurationChange _Left, HPMChangeCallbackData_DashboardComputationConfigurationChange _Right)
         {
             if (object.ReferenceEquals(_Left, null))
             {
@@ -93,27 +93,27 @@ namespace NorraNex
             return false;
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-        public static bool operator >(DORMETORChangeCallbackData_DashboardComputationConfigurationChange _Left, DORMETORChangeCallbackData_DashboardComputationConfigurationChange _Right)
+        public static bool operator >(HPMChangeCallbackData_DashboardComputationConfigurationChange _Left, HPMChangeCallbackData_DashboardComputationConfigurationChange _Right)
         {
             return _Right < _Left;
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-        public static bool operator <=(DORMETORChangeCallbackData_DashboardComputationConfigurationChange _Left, DORMETORChangeCallbackData_DashboardComputationConfigurationChange _Right)
+        public static bool operator <=(HPMChangeCallbackData_DashboardComputationConfigurationChange _Left, HPMChangeCallbackData_DashboardComputationConfigurationChange _Right)
         {
             return ! (_Right < _Left);
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-        public static bool operator >=(DORMETORChangeCallbackData_DashboardComputationConfigurationChange _Left, DORMETORChangeCallbackData_DashboardComputationConfigurationChange _Right)
+        public static bool operator >=(HPMChangeCallbackData_DashboardComputationConfigurationChange _Left, HPMChangeCallbackData_DashboardComputationConfigurationChange _Right)
         {
             return ! (_Left < _Right);
         }
         public virtual object Clone()
         {
-            DORMETORChangeCallbackData_DashboardComputationConfigurationChange r = new DORMETORChangeCallbackData_DashboardComputationConfigurationChange();
+            HPMChangeCallbackData_DashboardComputationConfigurationChange r = new HPMChangeCallbackData_DashboardComputationConfigurationChange();
             r.m_bChangeInitiatedFromThisSession = this.m_bChangeInitiatedFromThisSession;
-            r.m_ChangedByResourceID = (DORMETORUniqueID)this.m_ChangedByResourceID.Clone();
-            r.m_ChangedByImpersonatedResourceID = (DORMETORUniqueID)this.m_ChangedByImpersonatedResourceID.Clone();
-            r.m_ChartID = (DORMETORUniqueID)this.m_ChartID.Clone();
+            r.m_ChangedByResourceID = (HPMUniqueID)this.m_ChangedByResourceID.Clone();
+            r.m_ChangedByImpersonatedResourceID = (HPMUniqueID)this.m_ChangedByImpersonatedResourceID.Clone();
+            r.m_ChartID = (HPMUniqueID)this.m_ChartID.Clone();
             return r;
         }
     }

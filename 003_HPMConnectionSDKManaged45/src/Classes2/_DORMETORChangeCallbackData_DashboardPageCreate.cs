@@ -1,26 +1,26 @@
 using System;
-using NorraNex;
+using HPMSdk;
 
-namespace NorraNex
+namespace HPMSdk
 {
-    public class DORMETORChangeCallbackData_DashboardPageCreate : ICloneable
+    public class HPMChangeCallbackData_DashboardPageCreate : ICloneable
     {
         public bool m_bChangeInitiatedFromThisSession;
-        public DORMETORUniqueID m_ChangedByResourceID;
-        public DORMETORUniqueID m_ChangedByImpersonatedResourceID;
-        public DORMETORUniqueID m_PageID;
-        public DORMETORUniqueID m_LocalObjectID;
-        public DORMETORUniqueID m_ResourceID;
-        public DORMETORChangeCallbackData_DashboardPageCreate()
+        public HPMUniqueID m_ChangedByResourceID;
+        public HPMUniqueID m_ChangedByImpersonatedResourceID;
+        public HPMUniqueID m_PageID;
+        public HPMUniqueID m_LocalObjectID;
+        public HPMUniqueID m_ResourceID;
+        public HPMChangeCallbackData_DashboardPageCreate()
         {
-            this.m_ChangedByResourceID = new DORMETORUniqueID();
-            this.m_ChangedByImpersonatedResourceID = new DORMETORUniqueID();
-            this.m_PageID = new DORMETORUniqueID();
-            this.m_LocalObjectID = new DORMETORUniqueID();
-            this.m_ResourceID = new DORMETORUniqueID();
+            this.m_ChangedByResourceID = new HPMUniqueID();
+            this.m_ChangedByImpersonatedResourceID = new HPMUniqueID();
+            this.m_PageID = new HPMUniqueID();
+            this.m_LocalObjectID = new HPMUniqueID();
+            this.m_ResourceID = new HPMUniqueID();
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-        public static bool operator ==(DORMETORChangeCallbackData_DashboardPageCreate _Left, DORMETORChangeCallbackData_DashboardPageCreate _Right)
+        public static bool operator ==(HPMChangeCallbackData_DashboardPageCreate _Left, HPMChangeCallbackData_DashboardPageCreate _Right)
         {
             if (object.ReferenceEquals(_Right, null))
             {
@@ -57,12 +57,12 @@ namespace NorraNex
             return true;
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-        public static bool operator !=(DORMETORChangeCallbackData_DashboardPageCreate _Left, DORMETORChangeCallbackData_DashboardPageCreate _Right)
+        public static bool operator !=(HPMChangeCallbackData_DashboardPageCreate _Left, HPMChangeCallbackData_DashboardPageCreate _Right)
         {
             return ! (_Left == _Right);
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-        public static bool operator <(DORMETORChangeCallbackData_DashboardPageCreate _Left, DORMETORChangeCallbackData_DashboardPageCreate _Right)
+        public static bool operator <(HPMChangeCallbackData_DashboardPageCreate _Left, HPMChangeCallbackData_DashboardPageCreate _Right)
         {
             if (object.ReferenceEquals(_Left, null))
             {
@@ -121,29 +121,29 @@ namespace NorraNex
             return false;
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-        public static bool operator >(DORMETORChangeCallbackData_DashboardPageCreate _Left, DORMETORChangeCallbackData_DashboardPageCreate _Right)
+        public static bool operator >(HPMChangeCallbackData_DashboardPageCreate _Left, HPMChangeCallbackData_DashboardPageCreate _Right)
         {
             return _Right < _Left;
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-        public static bool operator <=(DORMETORChangeCallbackData_DashboardPageCreate _Left, DORMETORChangeCallbackData_DashboardPageCreate _Right)
+        public static bool operator <=(HPMChangeCallbackData_DashboardPageCreate _Left, HPMChangeCallbackData_DashboardPageCreate _Right)
         {
             return ! (_Right < _Left);
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-        public static bool operator >=(DORMETORChangeCallbackData_DashboardPageCreate _Left, DORMETORChangeCallbackData_DashboardPageCreate _Right)
+        public static bool operator >=(HPMChangeCallbackData_DashboardPageCreate _Left, HPMChangeCallbackData_DashboardPageCreate _Right)
         {
             return ! (_Left < _Right);
         }
         public virtual object Clone()
         {
-            DORMETORChangeCallbackData_DashboardPageCreate r = new DORMETORChangeCallbackData_DashboardPageCreate();
+            HPMChangeCallbackData_DashboardPageCreate r = new HPMChangeCallbackData_DashboardPageCreate();
             r.m_bChangeInitiatedFromThisSession = this.m_bChangeInitiatedFromThisSession;
-            r.m_ChangedByResourceID = (DORMETORUniqueID)this.m_ChangedByResourceID.Clone();
-            r.m_ChangedByImpersonatedResourceID = (DORMETORUniqueID)this.m_ChangedByImpersonatedResourceID.Clone();
-            r.m_PageID = (DORMETORUniqueID)this.m_PageID.Clone();
-            r.m_LocalObjectID = (DORMETORUniqueID)this.m_LocalObjectID.Clone();
-            r.m_ResourceID = (DORMETORUniqueID)this.m_ResourceID.Clone();
+            r.m_ChangedByResourceID = (HPMUniqueID)this.m_ChangedByResourceID.Clone();
+            r.m_ChangedByImpersonatedResourceID = (HPMUniqueID)this.m_ChangedByImpersonatedResourceID.Clone();
+            r.m_PageID = (HPMUniqueID)this.m_PageID.Clone();
+            r.m_LocalObjectID = (HPMUniqueID)this.m_LocalObjectID.Clone();
+            r.m_ResourceID = (HPMUniqueID)this.m_ResourceID.Clone();
             return r;
         }
     }

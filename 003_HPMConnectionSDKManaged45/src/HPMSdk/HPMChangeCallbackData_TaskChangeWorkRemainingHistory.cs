@@ -80,29 +80,29 @@ namespace HPMSdk
                 return false;
             }
 
-            if (HPMUniqueID.UniqueIDCompare(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
             {
                 return true;
             }
-            if (HPMUniqueID.UniqueIDCompare(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
             {
                 return false;
             }
 
-            if (HPMUniqueID.UniqueIDCompare(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
             {
                 return true;
             }
-            if (HPMUniqueID.UniqueIDCompare(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
             {
                 return false;
             }
 
-            if (HPMUniqueID.UniqueIDCompare(ref _Left.m_TaskID, ref _Right.m_TaskID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_TaskID, ref _Right.m_TaskID) < 0)
             {
                 return true;
             }
-            if (HPMUniqueID.UniqueIDCompare(ref _Left.m_TaskID, ref _Right.m_TaskID) > 0)
+            if (Module1.CompareUniqueID(ref _Left.m_TaskID, ref _Right.m_TaskID) > 0)
             {
                 return false;
             }

@@ -51,11 +51,11 @@ namespace HPMSdk
 			{
 				return false;
 			}
-			if (SDKHelper.WorkflowStatusTransitInfoCompareId(ref _Left.m_ResourceID, ref _Right.m_ResourceID) < 0)
+			if (Module1.CompareUniqueID(ref _Left.m_ResourceID, ref _Right.m_ResourceID) < 0)
 			{
 				return true;
 			}
-			if (SDKHelper.WorkflowStatusTransitInfoCompareId(ref _Left.m_ResourceID, ref _Right.m_ResourceID) > 0)
+			if (Module1.CompareUniqueID(ref _Left.m_ResourceID, ref _Right.m_ResourceID) > 0)
 			{
 				return false;
 			}
@@ -178,6 +178,32 @@ namespace HPMSdk
 
 	public partial class HPMFindCriteriaData : ICloneable, IDisposable
 	{
+		public HPMFindCriteriaData()
+		{
+			m_RefOrigObject = new HPMHelper_RefOriginalObject();
+			m_pContainer = new CManagedSharedPtr();
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public static bool operator ==(HPMFindCriteriaData _Left, HPMFindCriteriaData _Right)
+		{
+			if ((object)_Right == null)
+				return (object)_Left == null;
+			if ((object)_Left == null)
+				return false;
+			return HPMHelper_RefOriginalObject.Compare(_Left.m_RefOrigObject, _Right.m_RefOrigObject) == 0;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public static bool operator <(HPMFindCriteriaData _Left, HPMFindCriteriaData _Right)
+		{
+			if ((object)_Left == null)
+				return (object)_Right != null;
+			if ((object)_Right == null)
+				return false;
+			return HPMHelper_RefOriginalObject.Compare(_Left.m_RefOrigObject, _Right.m_RefOrigObject) < 0;
+		}
+
 		private readonly HPMHelper_RefOriginalObject m_RefOrigObject;
 
 		private readonly CManagedSharedPtr m_pContainer;
@@ -204,6 +230,19 @@ namespace HPMSdk
 		public static bool operator >=(HPMFindCriteriaData _Left, HPMFindCriteriaData _Right)
 		{
 			return !(_Left < _Right);
+		}
+
+		public virtual unsafe object Clone()
+		{
+			HPMFindCriteriaData hPMFindCriteriaData = new HPMFindCriteriaData();
+			hPMFindCriteriaData.m_pContainer.op_Assign(m_pContainer);
+			hPMFindCriteriaData.m_RefOrigObject.m_pRef = m_RefOrigObject.m_pRef;
+			HPMHelper_RefOriginalObject refOrigObject = hPMFindCriteriaData.m_RefOrigObject;
+			if (refOrigObject.m_pRef != null)
+			{
+				System.Threading.Interlocked.Increment(ref *(int*)refOrigObject.m_pRef);
+			}
+			return hPMFindCriteriaData;
 		}
 
 		[HandleProcessCorruptedStateExceptions]

@@ -86,24 +86,24 @@ namespace HPMSdk
                     return false;
 
             // Test from data member #2.
-            if (HPMUniqueID.memcmp(_Left.m_ChangedByResourceID, _Right.m_ChangedByResourceID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
                 return true;
             else
-                if (HPMUniqueID.memcmp(_Left.m_ChangedByResourceID, _Right.m_ChangedByResourceID) > 0)
+                if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
                     return false;
 
             // Test from data member #3.
-            if (HPMUniqueID.memcmp(_Left.m_ChangedByImpersonatedResourceID, _Right.m_ChangedByImpersonatedResourceID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
                 return true;
             else
-                if (HPMUniqueID.memcmp(_Left.m_ChangedByImpersonatedResourceID, _Right.m_ChangedByImpersonatedResourceID) > 0)
+                if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
                     return false;
 
             // Test from data member #4.
-            if (HPMUniqueID.memcmp(_Left.m_ResourceID, _Right.m_ResourceID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ResourceID, ref _Right.m_ResourceID) < 0)
                 return true;
             else
-                if (HPMUniqueID.memcmp(_Left.m_ResourceID, _Right.m_ResourceID) > 0)
+                if (Module1.CompareUniqueID(ref _Left.m_ResourceID, ref _Right.m_ResourceID) > 0)
                     return false;
 
             // Test from data member #5.

@@ -53,9 +53,9 @@ namespace HPMSdk
         return false;
       for (var index = 0; index < leftLength; ++index)
       {
-        if (Module1.cqz(ref _Left.m_Resources[index], ref _Right.m_Resources[index]) < 0)
+        if (Module1.CompareUniqueID(ref _Left.m_Resources[index], ref _Right.m_Resources[index]) < 0)
           return true;
-        if (Module1.cqz(ref _Left.m_Resources[index], ref _Right.m_Resources[index]) > 0)
+        if (Module1.CompareUniqueID(ref _Left.m_Resources[index], ref _Right.m_Resources[index]) > 0)
           return false;
       }
 

@@ -100,13 +100,13 @@ namespace HPMSdk
         return true;
       if (_Left.m_PasswordFlags > _Right.m_PasswordFlags)
         return false;
-      if (Module1.cqz(ref _Left.m_RemoteID, ref _Right.m_RemoteID) < 0)
+      if (Module1.CompareUniqueID(ref _Left.m_RemoteID, ref _Right.m_RemoteID) < 0)
         return true;
-      if (Module1.cqz(ref _Left.m_RemoteID, ref _Right.m_RemoteID) > 0)
+      if (Module1.CompareUniqueID(ref _Left.m_RemoteID, ref _Right.m_RemoteID) > 0)
         return false;
-      if (Module1.cqz(ref _Left.m_ParentSDKID, ref _Right.m_ParentSDKID) < 0)
+      if (Module1.CompareUniqueID(ref _Left.m_ParentSDKID, ref _Right.m_ParentSDKID) < 0)
         return true;
-      if (Module1.cqz(ref _Left.m_ParentSDKID, ref _Right.m_ParentSDKID) > 0)
+      if (Module1.CompareUniqueID(ref _Left.m_ParentSDKID, ref _Right.m_ParentSDKID) > 0)
         return false;
       if (string.Compare(_Left.m_RemoteGUID, _Right.m_RemoteGUID) < 0)
         return true;
@@ -120,9 +120,9 @@ namespace HPMSdk
         return false;
       for (var index = 0; index < leftLength; ++index)
       {
-        if (Module1.cqz(ref _Left.m_MemberOfResourceGroups[index], ref _Right.m_MemberOfResourceGroups[index]) < 0)
+        if (Module1.CompareUniqueID(ref _Left.m_MemberOfResourceGroups[index], ref _Right.m_MemberOfResourceGroups[index]) < 0)
           return true;
-        if (Module1.cqz(ref _Left.m_MemberOfResourceGroups[index], ref _Right.m_MemberOfResourceGroups[index]) > 0)
+        if (Module1.CompareUniqueID(ref _Left.m_MemberOfResourceGroups[index], ref _Right.m_MemberOfResourceGroups[index]) > 0)
           return false;
       }
 

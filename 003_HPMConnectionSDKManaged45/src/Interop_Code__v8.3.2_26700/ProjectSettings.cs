@@ -249,11 +249,11 @@ namespace HPMSdk
 			{
 				return false;
 			}
-			if (Module1.CompareHPMUniqueID(ref _Left.m_CreatedByResource, ref _Right.m_CreatedByResource) < 0)
+			if (Module1.CompareUniqueID(ref _Left.m_CreatedByResource, ref _Right.m_CreatedByResource) < 0)
 			{
 				return true;
 			}
-			if (Module1.CompareHPMUniqueID(ref _Left.m_CreatedByResource, ref _Right.m_CreatedByResource) > 0)
+			if (Module1.CompareUniqueID(ref _Left.m_CreatedByResource, ref _Right.m_CreatedByResource) > 0)
 			{
 				return false;
 			}

@@ -74,19 +74,19 @@ namespace HPMSdk
 			{
 				return false;
 			}
-			if (HPMUniqueID.Compare_op(_Left.m_UniqueID, _Right.m_UniqueID) < 0)
+			if (Module1.CompareUniqueID(ref _Left.m_UniqueID, ref _Right.m_UniqueID) < 0)
 			{
 				return true;
 			}
-			if (HPMUniqueID.Compare_op(_Left.m_UniqueID, _Right.m_UniqueID) > 0)
+			if (Module1.CompareUniqueID(ref _Left.m_UniqueID, ref _Right.m_UniqueID) > 0)
 			{
 				return false;
 			}
-			if (HPMUniqueID.Compare_op(_Left.m_UniqueID2, _Right.m_UniqueID2) < 0)
+			if (Module1.CompareUniqueID(ref _Left.m_UniqueID2, ref _Right.m_UniqueID2) < 0)
 			{
 				return true;
 			}
-			if (HPMUniqueID.Compare_op(_Left.m_UniqueID2, _Right.m_UniqueID2) > 0)
+			if (Module1.CompareUniqueID(ref _Left.m_UniqueID2, ref _Right.m_UniqueID2) > 0)
 			{
 				return false;
 			}

@@ -61,11 +61,11 @@ public static bool operator <(HPMChangeCallbackData_AuthenticationResolveCredent
 	{
 		return false;
 	}
-	if (HPMSdkNative.CompareUniqueID(ref _Left.m_ResourceID, ref _Right.m_ResourceID) < 0)
+	if (Module1.CompareUniqueID(ref _Left.m_ResourceID, ref _Right.m_ResourceID) < 0)
 	{
 		return true;
 	}
-	if (HPMSdkNative.CompareUniqueID(ref _Left.m_ResourceID, ref _Right.m_ResourceID) > 0)
+	if (Module1.CompareUniqueID(ref _Left.m_ResourceID, ref _Right.m_ResourceID) > 0)
 	{
 		return false;
 	}

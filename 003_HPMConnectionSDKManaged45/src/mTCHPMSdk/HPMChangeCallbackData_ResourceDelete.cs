@@ -67,23 +67,23 @@ public static bool operator <(HPMChangeCallbackData_ResourceDelete _Left, HPMCha
 	{
 		return false;
 	}
-	if (HPMSdkNative.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
+	if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
 	{
 		return true;
 	}
-	if (HPMSdkNative.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
+	if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
 	{
 		return false;
 	}
-	if (HPMSdkNative.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
+	if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
 	{
 		return true;
 	}
-	if (HPMSdkNative.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
+	if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
 	{
 		return false;
 	}
-	return HPMSdkNative.CompareUniqueID(ref _Left.m_ResourceID, ref _Right.m_ResourceID) < 0;
+	return Module1.CompareUniqueID(ref _Left.m_ResourceID, ref _Right.m_ResourceID) < 0;
 }
 
 [return: MarshalAs(UnmanagedType.U1)]

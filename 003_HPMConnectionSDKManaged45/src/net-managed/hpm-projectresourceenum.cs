@@ -72,11 +72,11 @@ public class HPMProjectResourceEnum : ICloneable
 		}
 		for (int i = 0; i < leftCount; i++)
 		{
-			if (UniqueIDComparer.Compare(ref resources[i], ref _Right.m_Resources[i]) < 0)
+			if (Module1.CompareUniqueID(ref resources[i], ref _Right.m_Resources[i]) < 0)
 			{
 				return true;
 			}
-			if (UniqueIDComparer.Compare(ref resources[i], ref _Right.m_Resources[i]) > 0)
+			if (Module1.CompareUniqueID(ref resources[i], ref _Right.m_Resources[i]) > 0)
 			{
 				return false;
 			}

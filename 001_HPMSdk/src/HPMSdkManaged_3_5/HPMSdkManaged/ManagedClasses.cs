@@ -99,11 +99,11 @@ namespace HPMSdk
 			{
 				return false;
 			}
-			if (__helper.csg(ref _Left.m_EntryFilter, ref _Right.m_EntryFilter) < 0L)
+			if (__helper.CompareDataHistoryEntryFilter(ref _Left.m_EntryFilter, ref _Right.m_EntryFilter) < 0L)
 			{
 				return true;
 			}
-			if (__helper.csg(ref _Left.m_EntryFilter, ref _Right.m_EntryFilter) > 0L)
+			if (__helper.CompareDataHistoryEntryFilter(ref _Left.m_EntryFilter, ref _Right.m_EntryFilter) > 0L)
 			{
 				return false;
 			}
@@ -402,11 +402,11 @@ namespace HPMSdk
 			{
 				return false;
 			}
-			if (__helper.coz(ref _Left.m_DataID, ref _Right.m_DataID) < 0L)
+			if (__helper.CompareUniqueID(ref _Left.m_DataID, ref _Right.m_DataID) < 0L)
 			{
 				return true;
 			}
-			if (__helper.coz(ref _Left.m_DataID, ref _Right.m_DataID) > 0L)
+			if (__helper.CompareUniqueID(ref _Left.m_DataID, ref _Right.m_DataID) > 0L)
 			{
 				return false;
 			}
@@ -470,23 +470,23 @@ namespace HPMSdk
 			{
 				return false;
 			}
-			if (__helper.csi(ref _Left.m_Start, ref _Right.m_Start) < 0L)
+			if (__helper.CompareDataHistoryTimePosition(ref _Left.m_Start, ref _Right.m_Start) < 0L)
 			{
 				return true;
 			}
-			if (__helper.csi(ref _Left.m_Start, ref _Right.m_Start) > 0L)
+			if (__helper.CompareDataHistoryTimePosition(ref _Left.m_Start, ref _Right.m_Start) > 0L)
 			{
 				return false;
 			}
-			if (__helper.csi(ref _Left.m_End, ref _Right.m_End) < 0L)
+			if (__helper.CompareDataHistoryTimePosition(ref _Left.m_End, ref _Right.m_End) < 0L)
 			{
 				return true;
 			}
-			if (__helper.csi(ref _Left.m_End, ref _Right.m_End) > 0L)
+			if (__helper.CompareDataHistoryTimePosition(ref _Left.m_End, ref _Right.m_End) > 0L)
 			{
 				return false;
 			}
-			if (__helper.csh(ref _Left.m_Filter, ref _Right.m_Filter) < 0L)
+			if (__helper.CompareDataHistoryFilter(ref _Left.m_Filter, ref _Right.m_Filter) < 0L)
 			{
 				return true;
 			}
@@ -685,11 +685,11 @@ namespace HPMSdk
 			{
 				return false;
 			}
-			if (__helper.coz(ref _Left.m_ResourceID, ref _Right.m_ResourceID) < 0L)
+			if (__helper.CompareUniqueID(ref _Left.m_ResourceID, ref _Right.m_ResourceID) < 0L)
 			{
 				return true;
 			}
-			if (__helper.coz(ref _Left.m_ResourceID, ref _Right.m_ResourceID) > 0L)
+			if (__helper.CompareUniqueID(ref _Left.m_ResourceID, ref _Right.m_ResourceID) > 0L)
 			{
 				return false;
 			}
@@ -701,19 +701,19 @@ namespace HPMSdk
 			{
 				return false;
 			}
-			if (__helper.coz(ref _Left.m_ObjectID, ref _Right.m_ObjectID) < 0L)
+			if (__helper.CompareUniqueID(ref _Left.m_ObjectID, ref _Right.m_ObjectID) < 0L)
 			{
 				return true;
 			}
-			if (__helper.coz(ref _Left.m_ObjectID, ref _Right.m_ObjectID) > 0L)
+			if (__helper.CompareUniqueID(ref _Left.m_ObjectID, ref _Right.m_ObjectID) > 0L)
 			{
 				return false;
 			}
-			if (__helper.coz(ref _Left.m_NonImpersonatedResourceID, ref _Right.m_NonImpersonatedResourceID) < 0L)
+			if (__helper.CompareUniqueID(ref _Left.m_NonImpersonatedResourceID, ref _Right.m_NonImpersonatedResourceID) < 0L)
 			{
 				return true;
 			}
-			if (__helper.coz(ref _Left.m_NonImpersonatedResourceID, ref _Right.m_NonImpersonatedResourceID) > 0L)
+			if (__helper.CompareUniqueID(ref _Left.m_NonImpersonatedResourceID, ref _Right.m_NonImpersonatedResourceID) > 0L)
 			{
 				return false;
 			}
@@ -759,35 +759,35 @@ namespace HPMSdk
 			{
 				return true;
 			}
-			if (__helper.cpb(ref _Left.m_FieldData, ref _Right.m_FieldData) > 0L)
+			if (__helper.CompareUInt32(ref _Left.m_FieldData, ref _Right.m_FieldData) > 0L)
 			{
 				return false;
 			}
-			if (__helper.csj(ref _Left.m_Origin, ref _Right.m_Origin) < 0L)
+			if (__helper.CompareDataHistoryOrigin(ref _Left.m_Origin, ref _Right.m_Origin) < 0L)
 			{
 				return true;
 			}
-			if (__helper.csj(ref _Left.m_Origin, ref _Right.m_Origin) > 0L)
+			if (__helper.CompareDataHistoryOrigin(ref _Left.m_Origin, ref _Right.m_Origin) > 0L)
 			{
 				return false;
 			}
-			if (__helper.cre(ref _Left.m_ClientOrigin, ref _Right.m_ClientOrigin) < 0L)
+			if (__helper.CompareDataHistoryClientOrigin(ref _Left.m_ClientOrigin, ref _Right.m_ClientOrigin) < 0L)
 			{
 				return true;
 			}
-			if (__helper.cre(ref _Left.m_ClientOrigin, ref _Right.m_ClientOrigin) > 0L)
+			if (__helper.CompareDataHistoryClientOrigin(ref _Left.m_ClientOrigin, ref _Right.m_ClientOrigin) > 0L)
 			{
 				return false;
 			}
-			if (__helper.cpg(ref _Left.m_ClientCustomOrigin, ref _Right.m_ClientCustomOrigin) < 0L)
+			if (__helper.CompareUntranslatedString(ref _Left.m_ClientCustomOrigin, ref _Right.m_ClientCustomOrigin) < 0L)
 			{
 				return true;
 			}
-			if (__helper.cpg(ref _Left.m_ClientCustomOrigin, ref _Right.m_ClientCustomOrigin) > 0L)
+			if (__helper.CompareUntranslatedString(ref _Left.m_ClientCustomOrigin, ref _Right.m_ClientCustomOrigin) > 0L)
 			{
 				return false;
 			}
-			if (__helper.cpd(ref _Left.m_bHasDataRecorded, ref _Right.m_bHasDataRecorded) < 0L)
+			if (__helper.CompareBool(ref _Left.m_bHasDataRecorded, ref _Right.m_bHasDataRecorded) < 0L)
 			{
 				return true;
 			}

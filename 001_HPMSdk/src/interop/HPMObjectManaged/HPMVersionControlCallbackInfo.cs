@@ -151,12 +151,12 @@ namespace HPMSdk {
                     int _Index = 0;
                     if( _Index < _Size_m_MetaDataEntries_1 ) {
                         do {
-                            int _Int1 = Module1.csd( ref _HPMVersionControlMetaDataEntryArray1[ _Index ], ref _Right.m_MetaDataEntries[ _Index ] );
+                            int _Int1 = Module1.CompareVersionControlMetaDataEntry(ref _HPMVersionControlMetaDataEntryArray1[ _Index ], ref _Right.m_MetaDataEntries[ _Index ]);
                             if( _Int1 < 0 ) {
                                 return true;
                             }
 
-                            _Int1 = Module1.csd( ref _Left.m_MetaDataEntries[ _Index ], ref _Right.m_MetaDataEntries[ _Index ] );
+                            _Int1 = Module1.CompareVersionControlMetaDataEntry(ref _Left.m_MetaDataEntries[ _Index ], ref _Right.m_MetaDataEntries[ _Index ]);
                             if( _Int1 > 0 ) {
                                 return false;
                             }

@@ -98,6 +98,24 @@ public class HPMSessionInfo : ICloneable
 
 public partial class HPMSessionLock : ICloneable, IDisposable
 {
+	public static bool operator ==(HPMSessionLock _Left, HPMSessionLock _Right)
+	{
+		if ((object)_Right == null)
+			return (object)_Left == null;
+		if ((object)_Left == null)
+			return false;
+		return HPMHelper_RefOriginalObject.Compare(_Left.m_RefOrigObject, _Right.m_RefOrigObject) == 0;
+	}
+
+	public static bool operator <(HPMSessionLock _Left, HPMSessionLock _Right)
+	{
+		if ((object)_Left == null)
+			return (object)_Right != null;
+		if ((object)_Right == null)
+			return false;
+		return HPMHelper_RefOriginalObject.Compare(_Left.m_RefOrigObject, _Right.m_RefOrigObject) < 0;
+	}
+
 	private readonly HPMHelper_RefOriginalObject m_RefOrigObject = new HPMHelper_RefOriginalObject();
 
 	private readonly CManagedSharedPtr m_pContainer = new CManagedSharedPtr();
@@ -106,7 +124,7 @@ public partial class HPMSessionLock : ICloneable, IDisposable
 	{
 		unsafe
 		{
-			return (m_RefOrigObject.m_pRef != null ? m_RefOrigObject.m_pRef->m_pObject : null);
+			return (m_RefOrigObject.m_pRef != null ? (_HPMSessionLock*)m_RefOrigObject.m_pRef->m_pPtr : null);
 		}
 	}
 
@@ -140,7 +158,7 @@ public partial class HPMSessionLock : ICloneable, IDisposable
 		Clone.m_RefOrigObject.m_pRef = this.m_RefOrigObject.m_pRef;
 		if(Clone.m_RefOrigObject.m_pRef != null)
 		{
-			HPMHelper.InterlockedIncrement(& Clone.m_RefOrigObject.m_pRef->m_lReferences);
+			Module1.InterlockedIncrement(& Clone.m_RefOrigObject.m_pRef->m_lReferences);
 		}
 
 		return (Clone);

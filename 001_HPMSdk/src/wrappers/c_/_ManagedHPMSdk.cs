@@ -105,32 +105,32 @@ namespace HPMSdk
                 return false;
             }
 
-            if (Module1.coz(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
             {
                 return true;
             }
 
-            if (Module1.coz(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
             {
                 return false;
             }
 
-            if (Module1.coz(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
             {
                 return true;
             }
 
-            if (Module1.coz(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
             {
                 return false;
             }
 
-            if (Module1.coz(ref _Left.m_ResourceID, ref _Right.m_ResourceID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ResourceID, ref _Right.m_ResourceID) < 0)
             {
                 return true;
             }
 
-            if (Module1.coz(ref _Left.m_ResourceID, ref _Right.m_ResourceID) > 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ResourceID, ref _Right.m_ResourceID) > 0)
             {
                 return false;
             }
@@ -281,32 +281,32 @@ namespace HPMSdk
                 return false;
             }
 
-            if (Module1.coz(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
             {
                 return true;
             }
 
-            if (Module1.coz(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
             {
                 return false;
             }
 
-            if (Module1.coz(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
             {
                 return true;
             }
 
-            if (Module1.coz(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
             {
                 return false;
             }
 
-            if (Module1.coz(ref _Left.m_ResourceID, ref _Right.m_ResourceID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ResourceID, ref _Right.m_ResourceID) < 0)
             {
                 return true;
             }
 
-            if (Module1.coz(ref _Left.m_ResourceID, ref _Right.m_ResourceID) > 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ResourceID, ref _Right.m_ResourceID) > 0)
             {
                 return false;
             }
@@ -446,17 +446,17 @@ namespace HPMSdk
                 return false;
             }
 
-            if (Module1.coz(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
             {
                 return true;
             }
 
-            if (Module1.coz(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
             {
                 return false;
             }
 
-            if (Module1.coz(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
             {
                 return true;
             }
@@ -594,37 +594,37 @@ namespace HPMSdk
                 return false;
             }
 
-            if (Module1.coz(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
             {
                 return true;
             }
 
-            if (Module1.coz(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
             {
                 return false;
             }
 
-            if (Module1.coz(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
             {
                 return true;
             }
 
-            if (Module1.coz(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
             {
                 return false;
             }
 
-            if (Module1.coz(ref _Left.m_ProjectID, ref _Right.m_ProjectID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ProjectID, ref _Right.m_ProjectID) < 0)
             {
                 return true;
             }
 
-            if (Module1.coz(ref _Left.m_ProjectID, ref _Right.m_ProjectID) > 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ProjectID, ref _Right.m_ProjectID) > 0)
             {
                 return false;
             }
 
-            if (Module1.coz(ref _Left.m_TemporaryProjectID, ref _Right.m_TemporaryProjectID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_TemporaryProjectID, ref _Right.m_TemporaryProjectID) < 0)
             {
                 return true;
             }
@@ -757,27 +757,27 @@ namespace HPMSdk
                 return false;
             }
 
-            if (Module1.coz(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
             {
                 return true;
             }
 
-            if (Module1.coz(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
             {
                 return false;
             }
 
-            if (Module1.coz(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
             {
                 return true;
             }
 
-            if (Module1.coz(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
             {
                 return false;
             }
 
-            if (Module1.coz(ref _Left.m_ProjectID, ref _Right.m_ProjectID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ProjectID, ref _Right.m_ProjectID) < 0)
             {
                 return true;
             }

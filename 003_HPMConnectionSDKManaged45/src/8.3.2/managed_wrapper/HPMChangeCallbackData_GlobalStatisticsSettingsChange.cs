@@ -65,15 +65,15 @@ namespace HPMSdk
 			{
 				return false;
 			}
-			if ((HPMNativeCompare.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0) ? true : false)
+			if ((Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0) ? true : false)
 			{
 				return true;
 			}
-			if ((HPMNativeCompare.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0) ? true : false)
+			if ((Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0) ? true : false)
 			{
 				return false;
 			}
-			return (HPMNativeCompare.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0) ? true : false;
+			return (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0) ? true : false;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

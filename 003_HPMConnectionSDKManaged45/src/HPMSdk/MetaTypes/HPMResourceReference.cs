@@ -54,9 +54,9 @@ namespace HPMSdk
 				return(true);
 			if (_Left.m_ResourceType > _Right.m_ResourceType)
 				return(false);
-			if (HPMUniqueID.Compare(_Left.m_ID, _Right.m_ID) < 0)
+			if (Module1.CompareUniqueID(ref _Left.m_ID, ref _Right.m_ID) < 0)
 				return(true);
-			if (HPMUniqueID.Compare(_Left.m_ID, _Right.m_ID) > 0)
+			if (Module1.CompareUniqueID(ref _Left.m_ID, ref _Right.m_ID) > 0)
 				return(false);
 			return(false);
 		}
@@ -238,9 +238,9 @@ namespace HPMSdk
 			{
 				return(false);
 			}
-			if (HPMUniqueID.Compare(_Left.m_ID, _Right.m_ID) < 0)
+			if (Module1.CompareUniqueID(ref _Left.m_ID, ref _Right.m_ID) < 0)
 				return(true);
-			if (HPMUniqueID.Compare(_Left.m_ID, _Right.m_ID) > 0)
+			if (Module1.CompareUniqueID(ref _Left.m_ID, ref _Right.m_ID) > 0)
 				return(false);
 			if (_Left.m_AllocatedPercent < _Right.m_AllocatedPercent)
 				return(true);
@@ -622,9 +622,9 @@ namespace HPMSdk
 				return(false);
 			for (i = 0; i < _Left.m_UIDs.Length; i++)
 			{
-				if (HPMUniqueID.Compare(_Left.m_UIDs [ i ], _Right.m_UIDs [ i ]) < 0)
+				if (Module1.CompareUniqueID(ref _Left.m_UIDs [ i ], ref _Right.m_UIDs [ i ]) < 0)
 					return(true);
-				if (HPMUniqueID.Compare(_Left.m_UIDs [ i ], _Right.m_UIDs [ i ]) > 0)
+				if (Module1.CompareUniqueID(ref _Left.m_UIDs [ i ], ref _Right.m_UIDs [ i ]) > 0)
 					return(false);
 				// else equal
 			}

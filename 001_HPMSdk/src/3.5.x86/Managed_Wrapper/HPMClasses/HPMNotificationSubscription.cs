@@ -5,6 +5,32 @@ namespace HPMSdk
 {
   public partial class HPMNotificationSubscription : ICloneable, IDisposable
   {
+    public HPMNotificationSubscription()
+    {
+      m_RefOrigObject = new HPMHelper_RefOriginalObject();
+      m_pContainer = new CManagedSharedPtr();
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public static bool operator ==(HPMNotificationSubscription _Left, HPMNotificationSubscription _Right)
+    {
+      if ((object)_Right == null)
+        return (object)_Left == null;
+      if ((object)_Left == null)
+        return false;
+      return HPMHelper_RefOriginalObject.Compare(_Left.m_RefOrigObject, _Right.m_RefOrigObject) == 0;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public static bool operator <(HPMNotificationSubscription _Left, HPMNotificationSubscription _Right)
+    {
+      if ((object)_Left == null)
+        return (object)_Right != null;
+      if ((object)_Right == null)
+        return false;
+      return HPMHelper_RefOriginalObject.Compare(_Left.m_RefOrigObject, _Right.m_RefOrigObject) < 0;
+    }
+
     private readonly HPMHelper_RefOriginalObject m_RefOrigObject;
     private readonly CManagedSharedPtr m_pContainer;
 

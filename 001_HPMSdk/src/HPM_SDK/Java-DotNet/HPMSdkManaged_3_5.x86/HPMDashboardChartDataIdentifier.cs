@@ -76,7 +76,7 @@ public partial class HPMDashboardChartDataIdentifier : ICloneable
 		{
 			return false;
 		}
-		if (m_ContainerID_CompareTo(_Left.m_ContainerID, _Right.m_ContainerID) < 0)
+		if (Module1.CompareUniqueID(ref _Left.m_ContainerID, ref _Right.m_ContainerID) < 0)
 		{
 			return true;
 		}

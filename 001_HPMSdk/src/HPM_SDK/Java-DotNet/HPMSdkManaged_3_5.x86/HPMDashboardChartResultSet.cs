@@ -78,23 +78,23 @@ public partial class HPMDashboardChartResultSet : ICloneable
 		{
 			return false;
 		}
-		if (m_Config_CompareTo(_Left.m_Config, _Right.m_Config) < 0)
+		if (Module1.CompareDashboardChartPresentationConfig(ref _Left.m_Config, ref _Right.m_Config) < 0)
 		{
 			return true;
 		}
-		if (m_Config_CompareTo(_Left.m_Config, _Right.m_Config) > 0)
+		if (Module1.CompareDashboardChartPresentationConfig(ref _Left.m_Config, ref _Right.m_Config) > 0)
 		{
 			return false;
 		}
-		if (m_Dimensions_CompareTo(_Left.m_Dimensions, _Right.m_Dimensions) < 0)
+		if (Module1.CompareDashboardChartResultSetDimensions(ref _Left.m_Dimensions, ref _Right.m_Dimensions) < 0)
 		{
 			return true;
 		}
-		if (m_Dimensions_CompareTo(_Left.m_Dimensions, _Right.m_Dimensions) > 0)
+		if (Module1.CompareDashboardChartResultSetDimensions(ref _Left.m_Dimensions, ref _Right.m_Dimensions) > 0)
 		{
 			return false;
 		}
-		if (m_Measures_CompareTo(_Left.m_Measures, _Right.m_Measures) < 0)
+		if (Module1.CompareDashboardChartResultSetMeasures(ref _Left.m_Measures, ref _Right.m_Measures) < 0)
 		{
 			return true;
 		}

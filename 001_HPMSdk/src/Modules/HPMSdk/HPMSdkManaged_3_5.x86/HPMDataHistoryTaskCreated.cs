@@ -77,25 +77,25 @@ namespace HPMSdk
 					return result;
 				}
 			}
-			if (HPMSdkUtil.CompareUniqueID(ref _Left.m_Container, ref _Right.m_Container) < 0)
+			if (Module1.CompareUniqueID(ref _Left.m_Container, ref _Right.m_Container) < 0)
 			{
 				result = true;
 			}
 			else
 			{
-				if (HPMSdkUtil.CompareUniqueID(ref _Left.m_Container, ref _Right.m_Container) > 0)
+				if (Module1.CompareUniqueID(ref _Left.m_Container, ref _Right.m_Container) > 0)
 				{
 					result = false;
 				}
 				else
 				{
-					if (HPMSdkUtil.CompareUniqueID(ref _Left.m_TaskMainReferenceID, ref _Right.m_TaskMainReferenceID) < 0)
+					if (Module1.CompareUniqueID(ref _Left.m_TaskMainReferenceID, ref _Right.m_TaskMainReferenceID) < 0)
 					{
 						result = true;
 					}
 					else
 					{
-						if (HPMSdkUtil.CompareUniqueID(ref _Left.m_TaskMainReferenceID, ref _Right.m_TaskMainReferenceID) > 0)
+						if (Module1.CompareUniqueID(ref _Left.m_TaskMainReferenceID, ref _Right.m_TaskMainReferenceID) > 0)
 						{
 							result = false;
 						}

@@ -87,37 +87,37 @@ namespace HPMSdk
 					return result;
 				}
 			}
-			if (HPMSdkUtil.CompareUniqueID(ref _Left.m_ContainerFrom, ref _Right.m_ContainerFrom) < 0)
+			if (Module1.CompareUniqueID(ref _Left.m_ContainerFrom, ref _Right.m_ContainerFrom) < 0)
 			{
 				result = true;
 			}
 			else
 			{
-				if (HPMSdkUtil.CompareUniqueID(ref _Left.m_ContainerFrom, ref _Right.m_ContainerFrom) > 0)
+				if (Module1.CompareUniqueID(ref _Left.m_ContainerFrom, ref _Right.m_ContainerFrom) > 0)
 				{
 					result = false;
 				}
 				else
 				{
-					if (HPMSdkUtil.CompareUniqueID(ref _Left.m_ContainerTo, ref _Right.m_ContainerTo) < 0)
+					if (Module1.CompareUniqueID(ref _Left.m_ContainerTo, ref _Right.m_ContainerTo) < 0)
 					{
 						result = true;
 					}
 					else
 					{
-						if (HPMSdkUtil.CompareUniqueID(ref _Left.m_ContainerTo, ref _Right.m_ContainerTo) > 0)
+						if (Module1.CompareUniqueID(ref _Left.m_ContainerTo, ref _Right.m_ContainerTo) > 0)
 						{
 							result = false;
 						}
 						else
 						{
-							if (HPMSdkUtil.CompareUniqueID(ref _Left.m_TaskMainReferenceID, ref _Right.m_TaskMainReferenceID) < 0)
+							if (Module1.CompareUniqueID(ref _Left.m_TaskMainReferenceID, ref _Right.m_TaskMainReferenceID) < 0)
 							{
 								result = true;
 							}
 							else
 							{
-								if (HPMSdkUtil.CompareUniqueID(ref _Left.m_TaskMainReferenceID, ref _Right.m_TaskMainReferenceID) > 0)
+								if (Module1.CompareUniqueID(ref _Left.m_TaskMainReferenceID, ref _Right.m_TaskMainReferenceID) > 0)
 								{
 									result = false;
 								}

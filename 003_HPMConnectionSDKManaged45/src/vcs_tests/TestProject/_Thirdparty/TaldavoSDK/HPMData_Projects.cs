@@ -66,14 +66,14 @@ namespace HPMSdk
 				return false;
 			if(_Left.m_bChangeInitiatedFromThisSession != _Right.m_bChangeInitiatedFromThisSession)
 				return !_Left.m_bChangeInitiatedFromThisSession && _Right.m_bChangeInitiatedFromThisSession;
-			if(UtilMethods.Compare(_Left.m_ChangedByResourceID, _Right.m_ChangedByResourceID) != 0)
-				return UtilMethods.Compare(_Left.m_ChangedByResourceID, _Right.m_ChangedByResourceID) < 0;
-			if(UtilMethods.Compare(_Left.m_ChangedByImpersonatedResourceID, _Right.m_ChangedByImpersonatedResourceID) != 0)
-				return UtilMethods.Compare(_Left.m_ChangedByImpersonatedResourceID, _Right.m_ChangedByImpersonatedResourceID) < 0;
+			if(Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) != 0)
+				return Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0;
+			if(Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) != 0)
+				return Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0;
 			if(_Left.m_SettingsType != _Right.m_SettingsType)
 				return _Left.m_SettingsType < _Right.m_SettingsType;
-			if(UtilMethods.Compare(_Left.m_ProjectID, _Right.m_ProjectID) != 0)
-				return UtilMethods.Compare(_Left.m_ProjectID, _Right.m_ProjectID) < 0;
+			if(Module1.CompareUniqueID(ref _Left.m_ProjectID, ref _Right.m_ProjectID) != 0)
+				return Module1.CompareUniqueID(ref _Left.m_ProjectID, ref _Right.m_ProjectID) < 0;
 			if(_Left.m_IdentifierHash != _Right.m_IdentifierHash)
 				return _Left.m_IdentifierHash < _Right.m_IdentifierHash;
 			if(_Left.m_SettingsPath.CompareTo(_Right.m_SettingsPath) < 0)

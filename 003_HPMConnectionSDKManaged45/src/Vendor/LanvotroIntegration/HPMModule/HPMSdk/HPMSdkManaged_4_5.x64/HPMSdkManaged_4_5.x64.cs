@@ -131,19 +131,19 @@ namespace HPMSdk
 			{
 				return false;
 			}
-			if (_Left.m_ProjectID._CompareTo(_Right.m_ProjectID) < 0)
+			if (Module1.CompareUniqueID(ref _Left.m_ProjectID, ref _Right.m_ProjectID) < 0)
 			{
 				return true;
 			}
-			if (_Left.m_ProjectID._CompareTo(_Right.m_ProjectID) > 0)
+			if (Module1.CompareUniqueID(ref _Left.m_ProjectID, ref _Right.m_ProjectID) > 0)
 			{
 				return false;
 			}
-			if (_Left.m_ResourceID._CompareTo(_Right.m_ResourceID) < 0)
+			if (Module1.CompareUniqueID(ref _Left.m_ResourceID, ref _Right.m_ResourceID) < 0)
 			{
 				return true;
 			}
-			if (_Left.m_ResourceID._CompareTo(_Right.m_ResourceID) > 0)
+			if (Module1.CompareUniqueID(ref _Left.m_ResourceID, ref _Right.m_ResourceID) > 0)
 			{
 				return false;
 			}
@@ -361,11 +361,11 @@ namespace HPMSdk
 			}
 			for (int i = 0; i < num; i++)
 			{
-				if (mSelectedTasks[i]._CompareTo(_Right.m_SelectedTasks[i]) < 0)
+				if (Module1.CompareUniqueID(ref mSelectedTasks[i], ref _Right.m_SelectedTasks[i]) < 0)
 				{
 					return true;
 				}
-				if (_Left.m_SelectedTasks[i]._CompareTo(_Right.m_SelectedTasks[i]) > 0)
+				if (Module1.CompareUniqueID(ref _Left.m_SelectedTasks[i], ref _Right.m_SelectedTasks[i]) > 0)
 				{
 					return false;
 				}
@@ -462,11 +462,11 @@ namespace HPMSdk
 			{
 				return false;
 			}
-			if (_Left.m_ChartID._CompareTo(_Right.m_ChartID) < 0)
+			if (Module1.CompareUniqueID(ref _Left.m_ChartID, ref _Right.m_ChartID) < 0)
 			{
 				return true;
 			}
-			if (_Left.m_ChartID._CompareTo(_Right.m_ChartID) > 0)
+			if (Module1.CompareUniqueID(ref _Left.m_ChartID, ref _Right.m_ChartID) > 0)
 			{
 				return false;
 			}
@@ -606,39 +606,39 @@ namespace HPMSdk
 			{
 				return false;
 			}
-			if (_Left.m_ChangedByResourceID._CompareTo(_Right.m_ChangedByResourceID) < 0)
+			if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
 			{
 				return true;
 			}
-			if (_Left.m_ChangedByResourceID._CompareTo(_Right.m_ChangedByResourceID) > 0)
+			if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
 			{
 				return false;
 			}
-			if (_Left.m_ChangedByImpersonatedResourceID._CompareTo(_Right.m_ChangedByImpersonatedResourceID) < 0)
+			if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
 			{
 				return true;
 			}
-			if (_Left.m_ChangedByImpersonatedResourceID._CompareTo(_Right.m_ChangedByImpersonatedResourceID) > 0)
+			if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
 			{
 				return false;
 			}
-			if (_Left.m_ChartID._CompareTo(_Right.m_ChartID) < 0)
+			if (Module1.CompareUniqueID(ref _Left.m_ChartID, ref _Right.m_ChartID) < 0)
 			{
 				return true;
 			}
-			if (_Left.m_ChartID._CompareTo(_Right.m_ChartID) > 0)
+			if (Module1.CompareUniqueID(ref _Left.m_ChartID, ref _Right.m_ChartID) > 0)
 			{
 				return false;
 			}
-			if (_Left.m_LocalObjectID._CompareTo(_Right.m_LocalObjectID) < 0)
+			if (Module1.CompareUniqueID(ref _Left.m_LocalObjectID, ref _Right.m_LocalObjectID) < 0)
 			{
 				return true;
 			}
-			if (_Left.m_LocalObjectID._CompareTo(_Right.m_LocalObjectID) > 0)
+			if (Module1.CompareUniqueID(ref _Left.m_LocalObjectID, ref _Right.m_LocalObjectID) > 0)
 			{
 				return false;
 			}
-			if (_Left.m_PageID._CompareTo(_Right.m_PageID) < 0)
+			if (Module1.CompareUniqueID(ref _Left.m_PageID, ref _Right.m_PageID) < 0)
 			{
 				return true;
 			}

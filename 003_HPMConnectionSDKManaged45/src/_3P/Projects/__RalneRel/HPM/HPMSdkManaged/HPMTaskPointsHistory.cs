@@ -56,7 +56,7 @@ namespace HPMSdk
 			if(null == _Right)
 				return false;
 
-			var lCompare = HPMUniqueID.__CompareOf(_Left.m_TaskRefID, _Right.m_TaskRefID);
+			var lCompare = Module1.CompareUniqueID(ref _Left.m_TaskRefID, ref _Right.m_TaskRefID);
 			if(lCompare < 0)
 				return true;
 			else

@@ -50,7 +50,7 @@ namespace HPMSdk
 			{
 				return false;
 			}
-			if (HPMCompare.Compare(ref _Left.m_ChartID, ref _Right.m_ChartID) < 0)
+			if (Module1.CompareUniqueID(ref _Left.m_ChartID, ref _Right.m_ChartID) < 0)
 			{
 				return true;
 			}
@@ -67,7 +67,7 @@ namespace HPMSdk
 			{
 				return false;
 			}
-			return HPMCompare.Compare(ref _Right.m_ChartID, ref _Left.m_ChartID) < 0;
+			return Module1.CompareUniqueID(ref _Right.m_ChartID, ref _Left.m_ChartID) < 0;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool operator <=(HPMDashboardPageLayoutChart _Left, HPMDashboardPageLayoutChart _Right)
@@ -80,7 +80,7 @@ namespace HPMSdk
 			{
 				return true;
 			}
-			return HPMCompare.Compare(ref _Right.m_ChartID, ref _Left.m_ChartID) >= 0;
+			return Module1.CompareUniqueID(ref _Right.m_ChartID, ref _Left.m_ChartID) >= 0;
 		}
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool operator >=(HPMDashboardPageLayoutChart _Left, HPMDashboardPageLayoutChart _Right)
@@ -93,7 +93,7 @@ namespace HPMSdk
 			{
 				return true;
 			}
-			return HPMCompare.Compare(ref _Left.m_ChartID, ref _Right.m_ChartID) >= 0;
+			return Module1.CompareUniqueID(ref _Left.m_ChartID, ref _Right.m_ChartID) >= 0;
 		}
 		public virtual object Clone()
 		{

@@ -1,0 +1,16 @@
+// Stand-in for the native session container of the wrapper: what the CManagedSharedPtr of a session and of
+// every handle object points at, so that the native session outlives them.
+using HPMSdk.Native;
+
+namespace HPMSdk
+{
+   unsafe public struct HPMSdkSessionContainer
+   {
+      public void* m_pSession;
+
+      internal static void Destroy(HPMSdkSessionContainer* _pThis)
+      {
+         NativeHeap.Free(_pThis);
+      }
+   }
+}
