@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 using System.Threading;
 using HPMSdk.Native;
 
+#pragma warning disable CS8981 // the decompiled names of the std types are lower case
 namespace std
 {
     [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct lk { }

@@ -8,8 +8,11 @@ namespace HPMSdk
    {
       public void* m_pSession;
 
+      // The last shared pointer to the container lets the native session go.
       internal static void Destroy(HPMSdkSessionContainer* _pThis)
       {
+         if (_pThis->m_pSession != null)
+            HPMSdkNative.SessionFree(_pThis->m_pSession);
          NativeHeap.Free(_pThis);
       }
    }

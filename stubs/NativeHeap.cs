@@ -77,10 +77,36 @@ namespace HPMSdk.Native
             }
         }
 
+        // A new block with the same size and bytes as a live one.
+        public static void* Duplicate(void* _p)
+        {
+            int size;
+            lock (s_Lock)
+                size = s_Live[(long)_p];
+            void* pCopy = Allocate(size);
+            Buffer.MemoryCopy(_p, pCopy, size, size);
+            return pCopy;
+        }
+
         public static bool IsLive(void* _p)
         {
             lock (s_Lock)
                 return s_Live.ContainsKey((long)_p);
+        }
+
+        // Zero-terminated text as the native SDK keeps it: 8-bit or UTF-16.
+        public static void* AllocString(string _Text, bool _bWide)
+        {
+            if (_bWide)
+            {
+                char* pWide = (char*)Allocate((_Text.Length + 1) * 2L);
+                _Text.AsSpan().CopyTo(new Span<char>(pWide, _Text.Length));
+                return pWide;
+            }
+            byte[] bytes = System.Text.Encoding.UTF8.GetBytes(_Text);
+            byte* pText = (byte*)Allocate(bytes.Length + 1L);
+            bytes.CopyTo(new Span<byte>(pText, bytes.Length));
+            return pText;
         }
 
         // A pointer as the x86 SDK stores it: 4 bytes.

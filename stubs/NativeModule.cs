@@ -72,6 +72,13 @@ namespace HPMSdk
          _pThis->m_pUses = null;
       }
 
+      // The copy constructor of a native SDK object that a handle object is to share (an untranslated string,
+      // variant data, a context): the copy lives until the last handle that shares it lets go.
+      public static void* CopyObject(void* _pObject)
+      {
+         return _pObject != null ? NativeHeap.Duplicate(_pObject) : null;
+      }
+
       // Drops one reference to a shared native SDK object; the last one deletes the object.
       public static bool RemoveReference(HPMHelper_RefOriginalObjectRef* _pRef)
       {

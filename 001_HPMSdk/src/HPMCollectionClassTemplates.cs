@@ -367,8 +367,8 @@ internal partial class Module1
 
 	internal static int CompareDashboardPageLayoutChart(ref HPMSdk.HPMDashboardPageLayoutChart _Left, ref HPMSdk.HPMDashboardPageLayoutChart _Right)
 	{
-		HPMDashboardPageLayoutChart right = _Right;
-		HPMDashboardPageLayoutChart left = _Left;
+		HPMSdk.HPMDashboardPageLayoutChart right = _Right;
+		HPMSdk.HPMDashboardPageLayoutChart left = _Left;
 		if ((object)left == null)
 		{
 			if ((object)right != null)
@@ -737,51 +737,6 @@ internal partial class Module1
 	}
 
 	internal static int CompareProjectWorkflowObject(ref HPMSdk.HPMProjectWorkflowObject _Left, ref HPMSdk.HPMProjectWorkflowObject _Right)
-	{
-		if (_Left < _Right)
-			return -1;
-		if (_Right < _Left)
-			return 1;
-		return 0;
-	}
-
-	internal static int CompareDataHistoryOrigin(ref HPMSdk.EHPMDataHistoryOrigin _Left, ref HPMSdk.EHPMDataHistoryOrigin _Right)
-	{
-		if (_Left < _Right)
-			return -1;
-		if (_Left > _Right)
-			return 1;
-		return 0;
-	}
-
-	internal static int CompareDataHistoryEntryFilter(ref HPMSdk.HPMDataHistoryEntryFilter _Left, ref HPMSdk.HPMDataHistoryEntryFilter _Right)
-	{
-		if (_Left < _Right)
-			return -1;
-		if (_Right < _Left)
-			return 1;
-		return 0;
-	}
-
-	internal static int CompareDataHistoryFilter(ref HPMSdk.HPMDataHistoryFilter _Left, ref HPMSdk.HPMDataHistoryFilter _Right)
-	{
-		if (_Left < _Right)
-			return -1;
-		if (_Right < _Left)
-			return 1;
-		return 0;
-	}
-
-	internal static int CompareDataHistoryTimePosition(ref HPMSdk.HPMDataHistoryTimePosition _Left, ref HPMSdk.HPMDataHistoryTimePosition _Right)
-	{
-		if (_Left < _Right)
-			return -1;
-		if (_Right < _Left)
-			return 1;
-		return 0;
-	}
-
-	internal static int CompareVersionControlMetaDataEntry(ref HPMSdk.HPMVersionControlMetaDataEntry _Left, ref HPMSdk.HPMVersionControlMetaDataEntry _Right)
 	{
 		if (_Left < _Right)
 			return -1;

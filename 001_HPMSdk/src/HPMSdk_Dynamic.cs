@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Threading;
+using HPMSdk.Native;
 
 namespace HPMSdk
 {
@@ -656,10 +657,10 @@ namespace HPMSdk
             if (pCallbackHandler != null)
             {
                 CCallbackHandlerClass* temp = pCallbackHandler;
-                IntPtr intptr = new IntPtr(*(Int32*)temp);
+                IntPtr intptr = *(IntPtr*)temp;
                 GCHandle handle = (GCHandle)intptr;
                 handle.Free();
-                *(Int32*)temp = 0;
+                *(IntPtr*)temp = IntPtr.Zero;
 
                 delete(temp);
             }
@@ -669,6 +670,48 @@ namespace HPMSdk
         {
             private unsafe global::HPMVersionControlCallbackInfo* m_pOriginalCallback;
             private HPMSdkSession m_pSession;
+
+            internal unsafe HPMSdkVersionControlChangedDataInCallbackLocal(global::HPMVersionControlCallbackInfo* _pOriginalCallback, HPMSdkSession _pSession)
+            {
+                m_pOriginalCallback = _pOriginalCallback;
+                m_pSession = _pSession;
+            }
+
+            // Writes the changed properties back into the native callback info, laid out as cjz reads it (8-bit text).
+            public unsafe void ChangedData(HPMVersionControlCallbackInfo _NewData, EHPMVersionControlCallbackChanged _ChangedProperties)
+            {
+                byte* pInfo = (byte*)m_pOriginalCallback;
+                if ((_ChangedProperties & EHPMVersionControlCallbackChanged.FileContents) != 0)
+                {
+                    *(int*)(pInfo + 4) = (int)_NewData.m_FileAttributes;
+                    ReplaceString((int*)(pInfo + 28), _NewData.m_LocalTemporaryFileName);
+                }
+                if ((_ChangedProperties & EHPMVersionControlCallbackChanged.Resource) != 0)
+                    ReplaceString((int*)(pInfo + 20), _NewData.m_Resource);
+                if ((_ChangedProperties & EHPMVersionControlCallbackChanged.Comment) != 0)
+                    ReplaceString((int*)(pInfo + 24), _NewData.m_ResourceComment);
+                if ((_ChangedProperties & EHPMVersionControlCallbackChanged.Date) != 0)
+                    *(ulong*)(pInfo + 8) = _NewData.m_Date;
+                if ((_ChangedProperties & EHPMVersionControlCallbackChanged.MetaData) != 0)
+                {
+                    int count = _NewData.m_MetaDataEntries.Length;
+                    byte* pEntries = (byte*)NativeHeap.Allocate(count * 12L);
+                    for (int i = 0; i < count; i++)
+                    {
+                        *(int*)(pEntries + i * 12) = (int)_NewData.m_MetaDataEntries[i].m_Type;
+                        ReplaceString((int*)(pEntries + i * 12 + 4), _NewData.m_MetaDataEntries[i].m_Name);
+                        ReplaceString((int*)(pEntries + i * 12 + 8), _NewData.m_MetaDataEntries[i].m_Data);
+                    }
+                    *(int*)(pInfo + 32) = count;
+                    *(int*)(pInfo + 36) = NativeHeap.ToInt32(pEntries);
+                }
+            }
+
+            // The native info takes the new text; the text that it held stays its owner's.
+            private static unsafe void ReplaceString(int* _pSlot, string _Text)
+            {
+                *_pSlot = _Text != null ? NativeHeap.ToInt32(NativeHeap.AllocString(_Text, false)) : 0;
+            }
         };
 
         private bool m_bBreakRequested;

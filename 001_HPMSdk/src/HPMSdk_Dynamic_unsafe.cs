@@ -9,21 +9,21 @@ using System.Runtime.InteropServices;
 [System.Runtime.CompilerServices.NativeCppClass]
 [Microsoft.VisualC.MiscellaneousBits(65)]
 [Microsoft.VisualC.DebugInfoInPDB]
-[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 4)]
+[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
 internal unsafe struct ManagedHandleHolder
 {
     public static unsafe void CopyConstruct(ManagedHandleHolder* t, ManagedHandleHolder* _param1)
     {
 
-      System.IntPtr pr = new System.IntPtr(*(Int32*)_param1); GCHandle phandl = (GCHandle)pr; System.IntPtr pii = (System.IntPtr)GCHandle.Alloc(phandl.Target); *(Int32*)t = pii.ToInt32();
+      System.IntPtr pr = *(System.IntPtr*)_param1; GCHandle phandl = (GCHandle)pr; System.IntPtr pii = (System.IntPtr)GCHandle.Alloc(phandl.Target); *(System.IntPtr*)t = pii;
 
     }
 
     public static unsafe void Destruct(ManagedHandleHolder* t)
     {
 
-      System.IntPtr pr = new System.IntPtr(*(Int32*)t); GCHandle phandl = (GCHandle)pr;
-      phandl.Free(); *(Int32*)t = 0;
+      System.IntPtr pr = *(System.IntPtr*)t; GCHandle phandl = (GCHandle)pr;
+      phandl.Free(); *(System.IntPtr*)t = System.IntPtr.Zero;
     }
 
 }

@@ -14,6 +14,14 @@ namespace HPMSdk
             m_pContainer = new CManagedSharedPtr();
         }
 
+        // Shares a native SDK object that a converter copied for this handle.
+        internal unsafe HPMVariantData(void* _pObject, CManagedSharedPtr _pContainer)
+        {
+            m_RefOrigObject = new HPMHelper_RefOriginalObject(_pObject);
+            m_pContainer = new CManagedSharedPtr();
+            m_pContainer.op_Assign(_pContainer);
+        }
+
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool operator ==(HPMVariantData _Left, HPMVariantData _Right)
         {

@@ -57,13 +57,13 @@ namespace HPMSdk
                 result = true;
             else if ((uint)(_Left.m_bChangeInitiatedFromThisSession ? 1 : 0) > (uint)(_Right.m_bChangeInitiatedFromThisSession ? 1 : 0))
                 result = false;
-            else if (Module1.cqz(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
                 result = true;
-            else if (Module1.cqz(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
                 result = false;
-            else if (Module1.cqz(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
                 result = true;
-            else if (Module1.cqz(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
                 result = false;
             else if (_Left.m_IdentifierHash < _Right.m_IdentifierHash)
                 result = true;
@@ -155,17 +155,17 @@ namespace HPMSdk
                 result = true;
             else if ((uint)(_Left.m_bChangeInitiatedFromThisSession ? 1 : 0) > (uint)(_Right.m_bChangeInitiatedFromThisSession ? 1 : 0))
                 result = false;
-            else if (Module1.cqz(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
                 result = true;
-            else if (Module1.cqz(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
                 result = false;
-            else if (Module1.cqz(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
                 result = true;
-            else if (Module1.cqz(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
                 result = false;
-            else if (Module1.cqz(ref _Left.m_ProjectID, ref _Right.m_ProjectID) < 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_ProjectID, ref _Right.m_ProjectID) < 0)
                 result = true;
-            else if (Module1.cqz(ref _Left.m_ProjectID, ref _Right.m_ProjectID) > 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_ProjectID, ref _Right.m_ProjectID) > 0)
                 result = false;
             else if (_Left.m_IdentifierHash < _Right.m_IdentifierHash)
                 result = true;
@@ -261,21 +261,21 @@ namespace HPMSdk
                 result = true;
             else if ((uint)(_Left.m_bChangeInitiatedFromThisSession ? 1 : 0) > (uint)(_Right.m_bChangeInitiatedFromThisSession ? 1 : 0))
                 result = false;
-            else if (Module1.cqz(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
                 result = true;
-            else if (Module1.cqz(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
                 result = false;
-            else if (Module1.cqz(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
                 result = true;
-            else if (Module1.cqz(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
                 result = false;
-            else if (Module1.cqz(ref _Left.m_ProjectID, ref _Right.m_ProjectID) < 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_ProjectID, ref _Right.m_ProjectID) < 0)
                 result = true;
-            else if (Module1.cqz(ref _Left.m_ProjectID, ref _Right.m_ProjectID) > 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_ProjectID, ref _Right.m_ProjectID) > 0)
                 result = false;
-            else if (Module1.cqz(ref _Left.m_ResourceID, ref _Right.m_ResourceID) < 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_ResourceID, ref _Right.m_ResourceID) < 0)
                 result = true;
-            else if (Module1.cqz(ref _Left.m_ResourceID, ref _Right.m_ResourceID) > 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_ResourceID, ref _Right.m_ResourceID) > 0)
                 result = false;
             else if (_Left.m_IdentifierHash < _Right.m_IdentifierHash)
                 result = true;
@@ -369,17 +369,17 @@ namespace HPMSdk
                 result = true;
             else if ((uint)(_Left.m_bChangeInitiatedFromThisSession ? 1 : 0) > (uint)(_Right.m_bChangeInitiatedFromThisSession ? 1 : 0))
                 result = false;
-            else if (Module1.cqz(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
                 result = true;
-            else if (Module1.cqz(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
                 result = false;
-            else if (Module1.cqz(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
                 result = true;
-            else if (Module1.cqz(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
                 result = false;
-            else if (Module1.cqz(ref _Left.m_ResourceID, ref _Right.m_ResourceID) < 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_ResourceID, ref _Right.m_ResourceID) < 0)
                 result = true;
-            else if (Module1.cqz(ref _Left.m_ResourceID, ref _Right.m_ResourceID) > 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_ResourceID, ref _Right.m_ResourceID) > 0)
                 result = false;
             else if (_Left.m_IdentifierHash < _Right.m_IdentifierHash)
                 result = true;

@@ -46,8 +46,8 @@ internal partial class Module1
 				}
 				while (index_1 < iterations1);
 			}
-			csu(( (HPMReportEmailProperties*) ((System.Byte*) (_From) + 44)), ref (_To.m_EmailProperties), _Context);
-			bkb(( (HPMResourceDefinitionList*) ((System.Byte*) (_From) + 64)), ref (_To.m_ShareResourceList), _Context);
+			ConvertReportEmailPropertiesFromNative(( (HPMReportEmailProperties*) ((System.Byte*) (_From) + 44)), ref (_To.m_EmailProperties), _Context);
+			GlobalFunctions.ConvertFromNative(( (HPMResourceDefinitionList*) ((System.Byte*) (_From) + 64)), ref (_To.m_ShareResourceList), _Context);
 			iterations1 = (*(System.Int32*)((System.Byte*) (_From) + 72));
 			System.Array.Resize<HPMSdk.HPMReportSortGroupProperties>(ref _To.m_SortColumns, iterations1);
 			index_1 = 0;
@@ -58,15 +58,15 @@ internal partial class Module1
 				do
 				{
 					{
-						boo(((HPMReportSortGroupProperties*)(((Byte*)unsafeArray2) + offset2) ), ref (_To.m_SortColumns[index_1]), _Context);
+						GlobalFunctions.ConvertFromNative(((HPMReportSortGroupProperties*)(((Byte*)unsafeArray2) + offset2) ), ref (_To.m_SortColumns[index_1]), _Context);
 					}
 					index_1 = index_1 + 1;
 					offset2 = offset2 + 16;
 				}
 				while (index_1 < iterations1);
 			}
-			boo(( (HPMReportSortGroupProperties*) ((System.Byte*) (_From) + 80)), ref (_To.m_GroupByColumnMain), _Context);
-			boo(( (HPMReportSortGroupProperties*) ((System.Byte*) (_From) + 96)), ref (_To.m_GroupByColumnSub), _Context);
+			GlobalFunctions.ConvertFromNative(( (HPMReportSortGroupProperties*) ((System.Byte*) (_From) + 80)), ref (_To.m_GroupByColumnMain), _Context);
+			GlobalFunctions.ConvertFromNative(( (HPMReportSortGroupProperties*) ((System.Byte*) (_From) + 96)), ref (_To.m_GroupByColumnSub), _Context);
 			iterations1 = (*(System.Int32*)((System.Byte*) (_From) + 112));
 			System.Array.Resize<HPMSdk.HPMFindCriteria>(ref _To.m_FindCriterias, iterations1);
 			index_1 = 0;
@@ -369,7 +369,7 @@ internal partial class Module1
 				do
 				{
 					{
-						csv(((HPMLastAssignedInWorkflowStatus*)(((Byte*)unsafeArray1) + offset1) ), ref (_To.m_LastAssignedList[index_1]), _Context);
+						ConvertLastAssignedInWorkflowStatusFromNative(((HPMLastAssignedInWorkflowStatus*)(((Byte*)unsafeArray1) + offset1) ), ref (_To.m_LastAssignedList[index_1]), _Context);
 					}
 					index_1 = index_1 + 1;
 					offset1 = offset1 + 16;

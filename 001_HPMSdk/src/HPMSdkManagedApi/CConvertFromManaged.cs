@@ -294,7 +294,7 @@ internal partial class Module1
         properties.m_PeriodicityType = (HPMSdk.EHPMPeriodicityType)(*(int*)_From);
         _To.m_DayOfWeek = *(int*)((nint)_From + 4);
         _To.m_HourOfDay = *(int*)((nint)_From + 8L);
-        bkb((HPMResourceDefinitionList*)((nint)_From + 12L), ref _To.m_RecipientList, _Context);
+        GlobalFunctions.ConvertFromNative((HPMResourceDefinitionList*)((nint)_From + 12L), ref _To.m_RecipientList, _Context);
     }
 
     internal static unsafe void ConvertLastAssignedInWorkflowStatusFromNative(HPMLastAssignedInWorkflowStatus* _From, ref HPMSdk.HPMLastAssignedInWorkflowStatus _To, HPMSdk.CManagedConvertContext* _Context)
@@ -303,7 +303,7 @@ internal partial class Module1
         _To = status;
         status.m_WorkflowID = (uint)(*(int*)_From);
         _To.m_WorkflowObjectID = (uint)(*(int*)((nint)_From + 4));
-        bkb((HPMResourceDefinitionList*)((nint)_From + 8L), ref _To.m_LastAssignedList, _Context);
+        GlobalFunctions.ConvertFromNative((HPMResourceDefinitionList*)((nint)_From + 8L), ref _To.m_LastAssignedList, _Context);
     }
 
     internal static unsafe void ConvertForecastingConfigFromNative(HPMDashboardChartForecastingConfig* _From, ref HPMSdk.HPMDashboardChartForecastingConfig _To, HPMSdk.CManagedConvertContext* _Context)
@@ -365,42 +365,42 @@ internal partial class Module1
 
     internal static unsafe void ConvertGlobalStatisticsSettingsChangeFromNative(HPMChangeCallbackData_GlobalStatisticsSettingsChange* _From, ref HPMSdk.HPMChangeCallbackData_GlobalStatisticsSettingsChange _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        btg(_From, ref _To, _Context);
+        HPMSdk.Module.MRDHPMChangeCallbackData_GlobalStatisticsSettingsChangeNativeToManaged(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertGlobalServerNameChangeFromNative(HPMChangeCallbackData_GlobalServerNameChange* _From, ref HPMSdk.HPMChangeCallbackData_GlobalServerNameChange _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        bth(_From, ref _To, _Context);
+        HPMSdk.Module.MRDHPMChangeCallbackData_GlobalServerNameChangeNativeToManaged(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertResourceCreateFromNative(HPMChangeCallbackData_ResourceCreate* _From, ref HPMSdk.HPMChangeCallbackData_ResourceCreate _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        bto(_From, ref _To, _Context);
+        HPMSdk.Module.MRDHPMChangeCallbackData_ResourceCreateNativeToManaged(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertResourceDeleteFromNative(HPMChangeCallbackData_ResourceDelete* _From, ref HPMSdk.HPMChangeCallbackData_ResourceDelete _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        btp(_From, ref _To, _Context);
+        HPMSdk.Module.MRDHPMChangeCallbackData_ResourceDeleteNativeToManaged(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertResourcePropertiesChangeFromNative(HPMChangeCallbackData_ResourcePropertiesChange* _From, ref HPMSdk.HPMChangeCallbackData_ResourcePropertiesChange _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        btq(_From, ref _To, _Context);
+        HPMSdk.Module.MRDHPMChangeCallbackData_ResourcePropertiesChangeNativeToManaged(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertResourceGlobalSettingsChangeFromNative(HPMChangeCallbackData_ResourceGlobalSettingsChange* _From, ref HPMSdk.HPMChangeCallbackData_ResourceGlobalSettingsChange _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        btr(_From, ref _To, _Context);
+        HPMSdk.Module.MRDHPMChangeCallbackData_ResourceGlobalSettingsChangeNativeToManaged(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertResourceLicenseViolationFromNative(HPMChangeCallbackData_ResourceLicenseViolation* _From, ref HPMSdk.HPMChangeCallbackData_ResourceLicenseViolation _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        bts(_From, ref _To, _Context);
+        HPMSdk.Module.MRDHPMChangeCallbackData_ResourceLicenseViolationNativeToManaged(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertResourceGroupsChangeFromNative(HPMChangeCallbackData_ResourceGroupsChange* _From, ref HPMSdk.HPMChangeCallbackData_ResourceGroupsChange _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        btw(_From, ref _To, _Context);
+        HPMSdk.Module.MRDHPMChangeCallbackData_ResourceGroupsChangeNativeToManaged(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertProjectCreateFromNative(HPMChangeCallbackData_ProjectCreate* _From, ref HPMSdk.HPMChangeCallbackData_ProjectCreate _To, HPMSdk.CManagedConvertContext* _Context)
@@ -435,122 +435,122 @@ internal partial class Module1
 
     internal static unsafe void ConvertProjectEmailSettingsChangeFromNative(HPMChangeCallbackData_ProjectEmailSettingsChange* _From, ref HPMSdk.HPMChangeCallbackData_ProjectEmailSettingsChange _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        bvc(_From, ref _To, _Context);
+        HPMSdk.HPMChangeCallbackDataConverter.Convert(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertProjectOpenBacklogProjectFromNative(HPMChangeCallbackData_ProjectOpenBacklogProject* _From, ref HPMSdk.HPMChangeCallbackData_ProjectOpenBacklogProject _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        bvd(_From, ref _To, _Context);
+        HPMSdk.HPMChangeCallbackDataConverter.Convert(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertProjectOpenQAProjectFromNative(HPMChangeCallbackData_ProjectOpenQAProject* _From, ref HPMSdk.HPMChangeCallbackData_ProjectOpenQAProject _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        bve(_From, ref _To, _Context);
+        HPMSdk.HPMChangeCallbackDataConverter.Convert(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertProjectHistoryAutoSaveSettingsChangeFromNative(HPMChangeCallbackData_ProjectHistoryAutoSaveSettingsChange* _From, ref HPMSdk.HPMChangeCallbackData_ProjectHistoryAutoSaveSettingsChange _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        bvf(_From, ref _To, _Context);
+        HPMSdk.HPMChangeCallbackDataConverter.Convert(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertProjectResourceAddFromNative(HPMChangeCallbackData_ProjectResourceAdd* _From, ref HPMSdk.HPMChangeCallbackData_ProjectResourceAdd _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        bvp(_From, ref _To, _Context);
+        HPMSdk.HPMChangeCallbackDataConverter.Convert(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertProjectResourceRemoveFromNative(HPMChangeCallbackData_ProjectResourceRemove* _From, ref HPMSdk.HPMChangeCallbackData_ProjectResourceRemove _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        bvq(_From, ref _To, _Context);
+        HPMSdk.HPMChangeCallbackDataConverter.Convert(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertProjectResourcePropertiesChangeFromNative(HPMChangeCallbackData_ProjectResourcePropertiesChange* _From, ref HPMSdk.HPMChangeCallbackData_ProjectResourcePropertiesChange _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        bvr(_From, ref _To, _Context);
+        HPMSdk.HPMChangeCallbackDataConverter.Convert(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertProjectCustomColumnsChangeFromNative(HPMChangeCallbackData_ProjectCustomColumnsChange* _From, ref HPMSdk.HPMChangeCallbackData_ProjectCustomColumnsChange _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        bvg(_From, ref _To, _Context);
+        HPMSdk.HPMChangeCallbackDataConverter.Convert(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertProjectCustomColumnsCreateFromNative(HPMChangeCallbackData_ProjectCustomColumnsCreate* _From, ref HPMSdk.HPMChangeCallbackData_ProjectCustomColumnsCreate _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        bvh(_From, ref _To, _Context);
+        HPMSdk.HPMChangeCallbackDataConverter.Convert(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertProjectCustomColumnsDeleteTaskDataFromNative(HPMChangeCallbackData_ProjectCustomColumnsDeleteTaskData* _From, ref HPMSdk.HPMChangeCallbackData_ProjectCustomColumnsDeleteTaskData _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        bvi(_From, ref _To, _Context);
+        HPMSdk.HPMChangeCallbackDataConverter.Convert(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertProjectCustomColumnsRenameTaskDataFromNative(HPMChangeCallbackData_ProjectCustomColumnsRenameTaskData* _From, ref HPMSdk.HPMChangeCallbackData_ProjectCustomColumnsRenameTaskData _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        bvj(_From, ref _To, _Context);
+        HPMSdk.HPMChangeCallbackDataConverter.Convert(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertProjectActiveDefaultColumnsChangeFromNative(HPMChangeCallbackData_ProjectActiveDefaultColumnsChange* _From, ref HPMSdk.HPMChangeCallbackData_ProjectActiveDefaultColumnsChange _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        bvk(_From, ref _To, _Context);
+        HPMSdk.HPMChangeCallbackDataConverter.Convert(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertProjectWallSettingsChangeFromNative(HPMChangeCallbackData_ProjectWallSettingsChange* _From, ref HPMSdk.HPMChangeCallbackData_ProjectWallSettingsChange _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        bvl(_From, ref _To, _Context);
+        HPMSdk.HPMChangeCallbackDataConverter.Convert(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertProjectWallGroupsChangeFromNative(HPMChangeCallbackData_ProjectWallGroupsChange* _From, ref HPMSdk.HPMChangeCallbackData_ProjectWallGroupsChange _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        bvm(_From, ref _To, _Context);
+        HPMSdk.HPMChangeCallbackDataConverter.Convert(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertProjectDetailedAccessRulesChangeFromNative(HPMChangeCallbackData_ProjectDetailedAccessRulesChange* _From, ref HPMSdk.HPMChangeCallbackData_ProjectDetailedAccessRulesChange _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        bvn(_From, ref _To, _Context);
+        HPMSdk.HPMChangeCallbackDataConverter.Convert(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertTaskDeleteFromNative(HPMChangeCallbackData_TaskDelete* _From, ref HPMSdk.HPMChangeCallbackData_TaskDelete _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        bvu(_From, ref _To, _Context);
+        ConvertTaskDelete(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertTaskChangeFromNative(HPMChangeCallbackData_TaskChange* _From, ref HPMSdk.HPMChangeCallbackData_TaskChange _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        bwa(_From, ref _To, _Context);
+        ConvertTaskChange(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertTaskChangeCustomColumnDataFromNative(HPMChangeCallbackData_TaskChangeCustomColumnData* _From, ref HPMSdk.HPMChangeCallbackData_TaskChangeCustomColumnData _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        bwe(_From, ref _To, _Context);
+        ConvertTaskChangeCustomColumnData(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertTaskChangeWorkRemainingHistoryFromNative(HPMChangeCallbackData_TaskChangeWorkRemainingHistory* _From, ref HPMSdk.HPMChangeCallbackData_TaskChangeWorkRemainingHistory _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        bwg(_From, ref _To, _Context);
+        ConvertTaskChangeWorkRemainingHistory(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertTaskRefDeleteFromNative(HPMChangeCallbackData_TaskRefDelete* _From, ref HPMSdk.HPMChangeCallbackData_TaskRefDelete _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        bwk(_From, ref _To, _Context);
+        ConvertTaskRefDelete(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertTaskRefConnectFromNative(HPMChangeCallbackData_TaskRefConnect* _From, ref HPMSdk.HPMChangeCallbackData_TaskRefConnect _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        bwl(_From, ref _To, _Context);
+        ConvertTaskRefConnect(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertTaskRefChangeFromNative(HPMChangeCallbackData_TaskRefChange* _From, ref HPMSdk.HPMChangeCallbackData_TaskRefChange _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        bwj(_From, ref _To, _Context);
+        ConvertTaskRefChange(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertTaskConnectionDeleteFromNative(HPMChangeCallbackData_TaskConnectionDelete* _From, ref HPMSdk.HPMChangeCallbackData_TaskConnectionDelete _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        bwm(_From, ref _To, _Context);
+        ConvertTaskConnectionDelete(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertTaskConnectionChangeTypeFromNative(HPMChangeCallbackData_TaskConnectionChangeType* _From, ref HPMSdk.HPMChangeCallbackData_TaskConnectionChangeType _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        bwn(_From, ref _To, _Context);
+        ConvertTaskConnectionChangeType(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertTaskConnectionChangeLeadLagTimeFromNative(HPMChangeCallbackData_TaskConnectionChangeLeadLagTime* _From, ref HPMSdk.HPMChangeCallbackData_TaskConnectionChangeLeadLagTime _To, HPMSdk.CManagedConvertContext* _Context)
@@ -560,17 +560,17 @@ internal partial class Module1
 
     internal static unsafe void ConvertTaskCreateCommentFromNative(HPMChangeCallbackData_TaskCreateComment* _From, ref HPMSdk.HPMChangeCallbackData_TaskCreateComment _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        bvv(_From, ref _To, _Context);
+        ConvertTaskCreateComment(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertTaskDeleteCommentFromNative(HPMChangeCallbackData_TaskDeleteComment* _From, ref HPMSdk.HPMChangeCallbackData_TaskDeleteComment _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        bvy(_From, ref _To, _Context);
+        ConvertTaskDeleteComment(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertTaskCommentPostedFromNative(HPMChangeCallbackData_TaskCommentPosted* _From, ref HPMSdk.HPMChangeCallbackData_TaskCommentPosted _To, HPMSdk.CManagedConvertContext* _Context)
     {
-        bvz(_From, ref _To, _Context);
+        ConvertTaskCommentPosted(_From, ref _To, _Context);
     }
 
     internal static unsafe void ConvertDataHistoryReceivedFromNative(HPMChangeCallbackData_DataHistoryReceived* _From, ref HPMSdk.HPMChangeCallbackData_DataHistoryReceived _To, HPMSdk.CManagedConvertContext* _Context)

@@ -125,27 +125,27 @@ namespace HPMSdk
             {
                 return false;
             }
-            if (Module1.coz(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
             {
                 return true;
             }
-            else if (Module1.coz(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
             {
                 return false;
             }
-            if (Module1.coz(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
             {
                 return true;
             }
-            else if (Module1.coz(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
             {
                 return false;
             }
-            if (Module1.coz(ref _Left.m_ProjectID, ref _Right.m_ProjectID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ProjectID, ref _Right.m_ProjectID) < 0)
             {
                 return true;
             }
-            else if (Module1.coz(ref _Left.m_ProjectID, ref _Right.m_ProjectID) > 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_ProjectID, ref _Right.m_ProjectID) > 0)
             {
                 return false;
             }
@@ -192,11 +192,11 @@ namespace HPMSdk
             {
                 do
                 {
-                    if (Module1.coz(ref Left_Tasks[ITER], ref Right_Tasks[ITER]) < 0)
+                    if (Module1.CompareUniqueID(ref Left_Tasks[ITER], ref Right_Tasks[ITER]) < 0)
                     {
                         return true;
                     }
-                    else if (Module1.coz(ref Left_Tasks[ITER], ref Right_Tasks[ITER]) > 0)
+                    else if (Module1.CompareUniqueID(ref Left_Tasks[ITER], ref Right_Tasks[ITER]) > 0)
                     {
                         return false;
                     }
@@ -338,23 +338,23 @@ namespace HPMSdk
             {
                 return false;
             }
-            if (Module1.coz(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
             {
                 return true;
             }
-            else if (Module1.coz(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
             {
                 return false;
             }
-            if (Module1.coz(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
             {
                 return true;
             }
-            else if (Module1.coz(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
             {
                 return false;
             }
-            if (Module1.coz(ref _Left.m_TaskID, ref _Right.m_TaskID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_TaskID, ref _Right.m_TaskID) < 0)
             {
                 return true;
             }
@@ -479,27 +479,27 @@ namespace HPMSdk
             {
                 return false;
             }
-            if (Module1.coz(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
             {
                 return true;
             }
-            else if (Module1.coz(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
             {
                 return false;
             }
-            if (Module1.coz(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
             {
                 return true;
             }
-            else if (Module1.coz(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
             {
                 return false;
             }
-            if (Module1.coz(ref _Left.m_TaskID, ref _Right.m_TaskID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_TaskID, ref _Right.m_TaskID) < 0)
             {
                 return true;
             }
-            else if (Module1.coz(ref _Left.m_TaskID, ref _Right.m_TaskID) > 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_TaskID, ref _Right.m_TaskID) > 0)
             {
                 return false;
             }
@@ -639,27 +639,27 @@ namespace HPMSdk
             {
                 return false;
             }
-            if (Module1.coz(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) < 0)
             {
                 return true;
             }
-            else if (Module1.coz(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_ChangedByResourceID, ref _Right.m_ChangedByResourceID) > 0)
             {
                 return false;
             }
-            if (Module1.coz(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) < 0)
             {
                 return true;
             }
-            else if (Module1.coz(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_ChangedByImpersonatedResourceID, ref _Right.m_ChangedByImpersonatedResourceID) > 0)
             {
                 return false;
             }
-            if (Module1.coz(ref _Left.m_TaskID, ref _Right.m_TaskID) < 0)
+            if (Module1.CompareUniqueID(ref _Left.m_TaskID, ref _Right.m_TaskID) < 0)
             {
                 return true;
             }
-            else if (Module1.coz(ref _Left.m_TaskID, ref _Right.m_TaskID) > 0)
+            else if (Module1.CompareUniqueID(ref _Left.m_TaskID, ref _Right.m_TaskID) > 0)
             {
                 return false;
             }

@@ -30,7 +30,7 @@ internal partial class Module1
             offset = 0;
             do
             {
-                cta((HPMTaskCustomSummaryValue*)(*values + offset), ref _To.m_CustomSummaryValues[index], _Context);
+                ConvertTaskCustomSummaryValueFromNative((HPMTaskCustomSummaryValue*)(*values + offset), ref _To.m_CustomSummaryValues[index], _Context);
                 index++;
                 offset += 24;
             }
@@ -246,7 +246,7 @@ internal partial class Module1
             offset = 0;
             do
             {
-                ctd((HPMVersionControlAccessRight*)(*accessRights + offset), ref _To.m_AccessRights[index], _Context);
+                ConvertVersionControlAccessRightFromNative((HPMVersionControlAccessRight*)(*accessRights + offset), ref _To.m_AccessRights[index], _Context);
                 index++;
                 offset += 16;
             }
@@ -296,7 +296,7 @@ internal partial class Module1
         _To.m_Flags = (HPMSdk.EHPMVersionControlFileInfoFlag)(uint)(*(int*)((long)_From + 44));
         _To.m_EffectiveAccessRights = (HPMSdk.EHPMVersionControlAccessRightFlag)(uint)(*(int*)((long)_From + 48));
         _To.m_Date = (ulong)(*(long*)((long)_From + 56));
-        ctb((HPMMD5Checksum*)((long)_From + 64), ref _To.m_Checksum, _Context);
+        ConvertMD5ChecksumFromNative((HPMMD5Checksum*)((long)_From + 64), ref _To.m_Checksum, _Context);
         ref string fileName = ref _To.m_FileName;
         fileNamePtr = (uint)(*(int*)((long)_From + 80));
         if (fileNamePtr != 0)
@@ -337,7 +337,7 @@ internal partial class Module1
         {
             user = "";
         }
-        cso((int*)((long)_From + 96), ref _To.m_OriginalCreator, _Context);
+        ConvertUniqueIdFromNative((int*)((long)_From + 96), ref _To.m_OriginalCreator, _Context);
         count = *(int*)((long)_From + 100);
         global::System.Array.Resize(ref _To.m_MetaDataEntries, count);
         index = 0;
@@ -347,7 +347,7 @@ internal partial class Module1
             offset = 0;
             do
             {
-                ctc((HPMVersionControlMetaDataEntry*)(*entries + offset), ref _To.m_MetaDataEntries[index], _Context);
+                cia((HPMVersionControlMetaDataEntry*)(*entries + offset), ref _To.m_MetaDataEntries[index], _Context);
                 index++;
                 offset += 12;
             }
@@ -749,9 +749,9 @@ internal partial class Module1
     [global::System.Diagnostics.DebuggerStepThrough]
     internal unsafe static void cmk(gk* _pThis)
     {
-        global::System.Runtime.InteropServices.GCHandle handle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(*(int*)_pThis);
+        global::System.Runtime.InteropServices.GCHandle handle = (global::System.Runtime.InteropServices.GCHandle)(*(global::System.IntPtr*)_pThis);
         handle.Free();
-        *(int*)_pThis = 0;
+        *(global::System.IntPtr*)_pThis = global::System.IntPtr.Zero;
     }
 
     internal unsafe static void cml(std.lk* _pThis)

@@ -9,7 +9,7 @@ using std.tr1;
 	static partial class Module1
 	{
 		[DllImport("HPMSdkManaged_3_5.x86")]
-		[MethodImpl(MethodImplOptions.PreserveSig|MethodImplOptions.Unmanaged)]
+		[MethodImpl(MethodImplOptions.PreserveSig)]
 		[SuppressUnmanagedCodeSecurity]
 		public static unsafe extern void czn(std.tr1._Ref_count_base* arg0);
 
@@ -114,49 +114,49 @@ using std.tr1;
 		unsafe internal static void cvr(HPMChangeCallbackData_ResourceCustomSettingsValueChange *_From, ref HPMSdk.HPMChangeCallbackData_ResourceCustomSettingsValueChange _To, CManagedConvertContext *_Context)
 		{
 			{
-				bxr(&*_From, ref _To, &*_Context);
+				ConvertResourceCustomSettingsValueChange(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cvs(HPMChangeCallbackData_GlobalSDKInternalDataChange *_From, ref HPMSdk.HPMChangeCallbackData_GlobalSDKInternalDataChange _To, CManagedConvertContext *_Context)
 		{
 			{
-				bxs(&*_From, ref _To, &*_Context);
+				ConvertGlobalSDKInternalDataChange(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cvt(HPMChangeCallbackData_ProjectSDKInternalDataChange *_From, ref HPMSdk.HPMChangeCallbackData_ProjectSDKInternalDataChange _To, CManagedConvertContext *_Context)
 		{
 			{
-				bxt(&*_From, ref _To, &*_Context);
+				ConvertProjectSDKInternalDataChange(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cvu(HPMChangeCallbackData_ProjectResourceSDKInternalDataChange *_From, ref HPMSdk.HPMChangeCallbackData_ProjectResourceSDKInternalDataChange _To, CManagedConvertContext *_Context)
 		{
 			{
-				bxu(&*_From, ref _To, &*_Context);
+				ConvertProjectResourceSDKInternalDataChange(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cvv(HPMChangeCallbackData_ResourceSDKInternalDataChange *_From, ref HPMSdk.HPMChangeCallbackData_ResourceSDKInternalDataChange _To, CManagedConvertContext *_Context)
 		{
 			{
-				bxv(&*_From, ref _To, &*_Context);
+				ConvertResourceSDKInternalDataChange(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cvw(HPMChangeCallbackData_TaskSDKInternalDataChange *_From, ref HPMSdk.HPMChangeCallbackData_TaskSDKInternalDataChange _To, CManagedConvertContext *_Context)
 		{
 			{
-				bxw(&*_From, ref _To, &*_Context);
+				ConvertTaskSDKInternalDataChange(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cvx(HPMChangeCallbackData_TaskRefSDKInternalDataChange *_From, ref HPMSdk.HPMChangeCallbackData_TaskRefSDKInternalDataChange _To, CManagedConvertContext *_Context)
 		{
 			{
-				bxx(&*_From, ref _To, &*_Context);
+				ConvertTaskRefSDKInternalDataChange(&*_From, ref _To, &*_Context);
 			}
 		}
 
@@ -183,7 +183,7 @@ using std.tr1;
 		unsafe internal static void cwa(HPMChangeCallbackData_ProjectCustomStatisticsSettingsChange *_From, ref HPMSdk.HPMChangeCallbackData_ProjectCustomStatisticsSettingsChange _To, CManagedConvertContext *_Context)
 		{
 			{
-				bvo(&*_From, ref _To, &*_Context);
+				HPMSdk.HPMChangeCallbackDataConverter.Convert(&*_From, ref _To, &*_Context);
 			}
 		}
 
@@ -211,21 +211,21 @@ using std.tr1;
 		unsafe internal static void cwe(HPMChangeCallbackData_ProjectWorkflowStatusStatsChange *_From, ref HPMSdk.HPMChangeCallbackData_ProjectWorkflowStatusStatsChange _To, CManagedConvertContext *_Context)
 		{
 			{
-				buy(&*_From, ref _To, &*_Context);
+				HPMSdk.HPMChangeCallbackDataConverter.Convert(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cwf(HPMChangeCallbackData_ProjectWorkflowNewVersion *_From, ref HPMSdk.HPMChangeCallbackData_ProjectWorkflowNewVersion _To, CManagedConvertContext *_Context)
 		{
 			{
-				buz(&*_From, ref _To, &*_Context);
+				HPMSdk.HPMChangeCallbackDataConverter.Convert(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cwg(HPMChangeCallbackData_TaskUpdatePipelineWorkflowToNewestVersion *_From, ref HPMSdk.HPMChangeCallbackData_TaskUpdatePipelineWorkflowToNewestVersion _To, CManagedConvertContext *_Context)
 		{
 			{
-				bvb(&*_From, ref _To, &*_Context);
+				HPMSdk.HPMChangeCallbackDataConverter.Convert(&*_From, ref _To, &*_Context);
 			}
 		}
 
@@ -239,77 +239,77 @@ using std.tr1;
 		unsafe internal static void cwi(HPMChangeCallbackData_GlobalReportsChange *_From, ref HPMSdk.HPMChangeCallbackData_GlobalReportsChange _To, CManagedConvertContext *_Context)
 		{
 			{
-				bux(&*_From, ref _To, &*_Context);
+				HPMSdk.HPMChangeCallbackDataConverter.Convert(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cwj(HPMChangeCallbackData_TaskLastExitWorkflowStatusChange *_From, ref HPMSdk.HPMChangeCallbackData_TaskLastExitWorkflowStatusChange _To, CManagedConvertContext *_Context)
 		{
 			{
-				bwb(&*_From, ref _To, &*_Context);
+				ConvertTaskLastExitWorkflowStatusChange(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cwk(HPMChangeCallbackData_TaskLastEnterWorkflowStatusChange *_From, ref HPMSdk.HPMChangeCallbackData_TaskLastEnterWorkflowStatusChange _To, CManagedConvertContext *_Context)
 		{
 			{
-				bwc(&*_From, ref _To, &*_Context);
+				ConvertTaskLastEnterWorkflowStatusChange(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cwl(HPMChangeCallbackData_TaskLastAssignedInWorkflowStatusChange *_From, ref HPMSdk.HPMChangeCallbackData_TaskLastAssignedInWorkflowStatusChange _To, CManagedConvertContext *_Context)
 		{
 			{
-				bwd(&*_From, ref _To, &*_Context);
+				ConvertTaskLastAssignedInWorkflowStatusChange(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cwm(HPMChangeCallbackData_GlobalDocumentAttachmentLimitChange *_From, ref HPMSdk.HPMChangeCallbackData_GlobalDocumentAttachmentLimitChange _To, CManagedConvertContext *_Context)
 		{
 			{
-				bti(&*_From, ref _To, &*_Context);
+				HPMSdk.Module.MRDHPMChangeCallbackData_GlobalDocumentAttachmentLimitChangeNativeToManaged(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cwn(HPMChangeCallbackData_TaskCreateUnified *_From, ref HPMSdk.HPMChangeCallbackData_TaskCreateUnified _To, CManagedConvertContext *_Context)
 		{
 			{
-				bvs(&*_From, ref _To, &*_Context);
+				ConvertTaskCreateUnified(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cwo(HPMChangeCallbackData_TaskChangeDisposition *_From, ref HPMSdk.HPMChangeCallbackData_TaskChangeDisposition _To, CManagedConvertContext *_Context)
 		{
 			{
-				bvt(&*_From, ref _To, &*_Context);
+				ConvertTaskChangeDisposition(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cwp(HPMChangeCallbackData_AuthenticationProtocolBegin *_From, ref HPMSdk.HPMChangeCallbackData_AuthenticationProtocolBegin _To, CManagedConvertContext *_Context)
 		{
 			{
-				btj(&*_From, ref _To, &*_Context);
+				HPMSdk.Module.MRDHPMChangeCallbackData_AuthenticationProtocolBeginNativeToManaged(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cwq(HPMChangeCallbackData_CommunicationChannelPacketReceived *_From, ref HPMSdk.HPMChangeCallbackData_CommunicationChannelPacketReceived _To, CManagedConvertContext *_Context)
 		{
 			{
-				btk(&*_From, ref _To, &*_Context);
+				HPMSdk.Module.MRDHPMChangeCallbackData_CommunicationChannelPacketReceivedNativeToManaged(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cwr(HPMChangeCallbackData_CommunicationChannelPacketDropped *_From, ref HPMSdk.HPMChangeCallbackData_CommunicationChannelPacketDropped _To, CManagedConvertContext *_Context)
 		{
 			{
-				btl(&*_From, ref _To, &*_Context);
+				HPMSdk.Module.MRDHPMChangeCallbackData_CommunicationChannelPacketDroppedNativeToManaged(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cws(HPMChangeCallbackData_AuthenticationResolveCredentials *_From, ref HPMSdk.HPMChangeCallbackData_AuthenticationResolveCredentials _To, CManagedConvertContext *_Context)
 		{
 			{
-				btm(&*_From, ref _To, &*_Context);
+				HPMSdk.Module.MRDHPMChangeCallbackData_AuthenticationResolveCredentialsNativeToManaged(&*_From, ref _To, &*_Context);
 			}
 		}
 
@@ -336,28 +336,28 @@ using std.tr1;
 		unsafe internal static void cwv(HPMChangeCallbackData_ResourceLockFlagsChange *_From, ref HPMSdk.HPMChangeCallbackData_ResourceLockFlagsChange _To, CManagedConvertContext *_Context)
 		{
 			{
-				btt(&*_From, ref _To, &*_Context);
+				HPMSdk.Module.MRDHPMChangeCallbackData_ResourceLockFlagsChangeNativeToManaged(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cww(HPMChangeCallbackData_AuthenticationResolveCredentialsResponse *_From, ref HPMSdk.HPMChangeCallbackData_AuthenticationResolveCredentialsResponse _To, CManagedConvertContext *_Context)
 		{
 			{
-				btn(&*_From, ref _To, &*_Context);
+				HPMSdk.Module.MRDHPMChangeCallbackData_AuthenticationResolveCredentialsResponseNativeToManaged(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cwx(HPMChangeCallbackData_TaskChangeIdealDaysHistory *_From, ref HPMSdk.HPMChangeCallbackData_TaskChangeIdealDaysHistory _To, CManagedConvertContext *_Context)
 		{
 			{
-				bwi(&*_From, ref _To, &*_Context);
+				ConvertTaskChangeIdealDaysHistory(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cwy(HPMChangeCallbackData_TaskChangePointsHistory *_From, ref HPMSdk.HPMChangeCallbackData_TaskChangePointsHistory _To, CManagedConvertContext *_Context)
 		{
 			{
-				bwh(&*_From, ref _To, &*_Context);
+				ConvertTaskChangePointsHistory(&*_From, ref _To, &*_Context);
 			}
 		}
 
@@ -399,28 +399,28 @@ using std.tr1;
 		unsafe internal static void cxe(HPMChangeCallbackData_ResourcePreferredLanguageChange *_From, ref HPMSdk.HPMChangeCallbackData_ResourcePreferredLanguageChange _To, CManagedConvertContext *_Context)
 		{
 			{
-				btu(&*_From, ref _To, &*_Context);
+				HPMSdk.Module.MRDHPMChangeCallbackData_ResourcePreferredLanguageChangeNativeToManaged(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cxf(HPMChangeCallbackData_ResourceLastUsedLanguageChange *_From, ref HPMSdk.HPMChangeCallbackData_ResourceLastUsedLanguageChange _To, CManagedConvertContext *_Context)
 		{
 			{
-				btv(&*_From, ref _To, &*_Context);
+				HPMSdk.Module.MRDHPMChangeCallbackData_ResourceLastUsedLanguageChangeNativeToManaged(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cxg(HPMChangeCallbackData_ProjectViewPresetsChange *_From, ref HPMSdk.HPMChangeCallbackData_ProjectViewPresetsChange _To, CManagedConvertContext *_Context)
 		{
 			{
-				btx(&*_From, ref _To, &*_Context);
+				HPMSdk.Module.MRDHPMChangeCallbackData_ProjectViewPresetsChangeNativeToManaged(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cxh(HPMChangeCallbackData_ProjectViewPresetsApplied *_From, ref HPMSdk.HPMChangeCallbackData_ProjectViewPresetsApplied _To, CManagedConvertContext *_Context)
 		{
 			{
-				bty(&*_From, ref _To, &*_Context);
+				HPMSdk.Module.MRDHPMChangeCallbackData_ProjectViewPresetsAppliedNativeToManaged(&*_From, ref _To, &*_Context);
 			}
 		}
 
@@ -463,21 +463,21 @@ using std.tr1;
 		unsafe internal static void cxn(HPMChangeCallbackData_TaskChangeLastResourceCommentReadTime *_From, ref HPMSdk.HPMChangeCallbackData_TaskChangeLastResourceCommentReadTime _To, CManagedConvertContext *_Context)
 		{
 			{
-				bwf(&*_From, ref _To, &*_Context);
+				ConvertTaskChangeLastResourceCommentReadTime(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cxo(HPMChangeCallbackData_TaskEditComment *_From, ref HPMSdk.HPMChangeCallbackData_TaskEditComment _To, CManagedConvertContext *_Context)
 		{
 			{
-				bvx(&*_From, ref _To, &*_Context);
+				ConvertTaskEditComment(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cxp(HPMChangeCallbackData_TaskCommentSDKInternalDataChange *_From, ref HPMSdk.HPMChangeCallbackData_TaskCommentSDKInternalDataChange _To, CManagedConvertContext *_Context)
 		{
 			{
-				bvw(&*_From, ref _To, &*_Context);
+				ConvertTaskCommentSDKInternalDataChange(&*_From, ref _To, &*_Context);
 			}
 		}
 
@@ -531,7 +531,7 @@ using std.tr1;
 		unsafe internal static void cxw(HPMChangeCallbackData_RightClickMenuItemSelected *_From, ref HPMSdk.HPMChangeCallbackData_RightClickMenuItemSelected _To, CManagedConvertContext *_Context)
 		{
 			{
-				byq(&*_From, ref _To, &*_Context);
+				ConvertRightClickMenuItemSelected(&*_From, ref _To, &*_Context);
 			}
 		}
 
@@ -632,84 +632,84 @@ using std.tr1;
 		unsafe internal static void cyk(HPMChangeCallbackData_DashboardChartCreate *_From, ref HPMSdk.HPMChangeCallbackData_DashboardChartCreate _To, CManagedConvertContext *_Context)
 		{
 			{
-				byc(&*_From, ref _To, &*_Context);
+				ConvertDashboardChartCreate(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cyl(HPMChangeCallbackData_DashboardComputationConfigurationChange *_From, ref HPMSdk.HPMChangeCallbackData_DashboardComputationConfigurationChange _To, CManagedConvertContext *_Context)
 		{
 			{
-				byd(&*_From, ref _To, &*_Context);
+				ConvertDashboardComputationConfigurationChange(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cym(HPMChangeCallbackData_DashboardPresentationConfigurationChange *_From, ref HPMSdk.HPMChangeCallbackData_DashboardPresentationConfigurationChange _To, CManagedConvertContext *_Context)
 		{
 			{
-				bye(&*_From, ref _To, &*_Context);
+				ConvertDashboardPresentationConfigurationChange(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cyn(HPMChangeCallbackData_DashboardChartDelete *_From, ref HPMSdk.HPMChangeCallbackData_DashboardChartDelete _To, CManagedConvertContext *_Context)
 		{
 			{
-				byf(&*_From, ref _To, &*_Context);
+				ConvertDashboardChartDelete(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cyo(HPMChangeCallbackData_DashboardChartNameChange *_From, ref HPMSdk.HPMChangeCallbackData_DashboardChartNameChange _To, CManagedConvertContext *_Context)
 		{
 			{
-				byg(&*_From, ref _To, &*_Context);
+				ConvertDashboardChartNameChange(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cyp(HPMChangeCallbackData_DashboardPageCreate *_From, ref HPMSdk.HPMChangeCallbackData_DashboardPageCreate _To, CManagedConvertContext *_Context)
 		{
 			{
-				byh(&*_From, ref _To, &*_Context);
+				ConvertDashboardPageCreate(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cyq(HPMChangeCallbackData_DashboardPageNameChange *_From, ref HPMSdk.HPMChangeCallbackData_DashboardPageNameChange _To, CManagedConvertContext *_Context)
 		{
 			{
-				byi(&*_From, ref _To, &*_Context);
+				ConvertDashboardPageNameChange(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cyr(HPMChangeCallbackData_DashboardThemeChange *_From, ref HPMSdk.HPMChangeCallbackData_DashboardThemeChange _To, CManagedConvertContext *_Context)
 		{
 			{
-				byj(&*_From, ref _To, &*_Context);
+				ConvertDashboardThemeChange(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cys(HPMChangeCallbackData_DashboardPageLayoutChange *_From, ref HPMSdk.HPMChangeCallbackData_DashboardPageLayoutChange _To, CManagedConvertContext *_Context)
 		{
 			{
-				byk(&*_From, ref _To, &*_Context);
+				ConvertDashboardPageLayoutChange(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cyt(HPMChangeCallbackData_DashboardPageSharedToWithViewingRightsChange *_From, ref HPMSdk.HPMChangeCallbackData_DashboardPageSharedToWithViewingRightsChange _To, CManagedConvertContext *_Context)
 		{
 			{
-				byl(&*_From, ref _To, &*_Context);
+				ConvertDashboardPageSharedToWithViewingRightsChange(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cyu(HPMChangeCallbackData_DashboardPageSharedToWithEditingRightsChange *_From, ref HPMSdk.HPMChangeCallbackData_DashboardPageSharedToWithEditingRightsChange _To, CManagedConvertContext *_Context)
 		{
 			{
-				bym(&*_From, ref _To, &*_Context);
+				ConvertDashboardPageSharedToWithEditingRightsChange(&*_From, ref _To, &*_Context);
 			}
 		}
 
 		unsafe internal static void cyv(HPMChangeCallbackData_DashboardPageDelete *_From, ref HPMSdk.HPMChangeCallbackData_DashboardPageDelete _To, CManagedConvertContext *_Context)
 		{
 			{
-				byn(&*_From, ref _To, &*_Context);
+				ConvertDashboardPageDelete(&*_From, ref _To, &*_Context);
 			}
 		}
 

@@ -10,6 +10,14 @@ namespace HPMSdk
 			m_pContainer = new CManagedSharedPtr();
 		}
 
+		// Shares a native SDK object that a converter copied for this handle.
+		internal unsafe HPMDynamicCustomSettingsContext(void* _pObject, CManagedSharedPtr _pContainer)
+		{
+			m_RefOrigObject = new HPMHelper_RefOriginalObject(_pObject);
+			m_pContainer = new CManagedSharedPtr();
+			m_pContainer.op_Assign(_pContainer);
+		}
+
 		public static bool operator ==(HPMDynamicCustomSettingsContext _Left, HPMDynamicCustomSettingsContext _Right)
 		{
 			if ((object)_Right == null)

@@ -184,6 +184,14 @@ namespace HPMSdk
 			m_pContainer = new CManagedSharedPtr();
 		}
 
+		// Shares a native SDK object that a converter copied for this handle.
+		internal unsafe HPMFindCriteriaData(void* _pObject, CManagedSharedPtr _pContainer)
+		{
+			m_RefOrigObject = new HPMHelper_RefOriginalObject(_pObject);
+			m_pContainer = new CManagedSharedPtr();
+			m_pContainer.op_Assign(_pContainer);
+		}
+
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool operator ==(HPMFindCriteriaData _Left, HPMFindCriteriaData _Right)
 		{
@@ -207,6 +215,16 @@ namespace HPMSdk
 		private readonly HPMHelper_RefOriginalObject m_RefOrigObject;
 
 		private readonly CManagedSharedPtr m_pContainer;
+
+		internal unsafe global::HPMFindCriteriaData* GetOriginalObject()
+		{
+			HPMHelper_RefOriginalObject refOrigObject = m_RefOrigObject;
+			if (refOrigObject.m_pRef != null)
+			{
+				return *(global::HPMFindCriteriaData**)((byte*)refOrigObject.m_pRef + 4);
+			}
+			return null;
+		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool operator !=(HPMFindCriteriaData _Left, HPMFindCriteriaData _Right)

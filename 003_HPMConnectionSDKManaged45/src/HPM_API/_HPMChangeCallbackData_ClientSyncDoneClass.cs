@@ -36,9 +36,9 @@ namespace HPMSdk
         return _Right is null ? false : true;
       if (_Right is null)
         return false;
-      if (Module1.cqz(ref _Left.m_ResourceID, ref _Right.m_ResourceID) < 0)
+      if (Module1.CompareUniqueID(ref _Left.m_ResourceID, ref _Right.m_ResourceID) < 0)
         return true;
-      Module1.cqz(ref _Left.m_ResourceID, ref _Right.m_ResourceID);
+      Module1.CompareUniqueID(ref _Left.m_ResourceID, ref _Right.m_ResourceID);
       return false;
     }
 

@@ -1,6 +1,4 @@
 using System;
-namespace HPMSdk
-{
     partial class Module1
     {
         internal static unsafe void btz(HPMChangeCallbackData_GlobalTimesheetConfigChange* _From, ref HPMSdk.HPMChangeCallbackData_GlobalTimesheetConfigChange _To, HPMSdk.CManagedConvertContext* _Context)
@@ -191,7 +189,7 @@ namespace HPMSdk
                     impersonatedValue = *(((Int32*)((((byte*)(_From)) + 8))));
                 }
                 _To.m_ChangedByImpersonatedResourceID = new HPMSdk.HPMUniqueID(impersonatedValue);
-                HPMSdk.Module1.bpj(((HPMTimesheetDay*)((((byte*)(_From)) + 16))), ref _To.m_Day, _Context);
+                Module1.bpj(((HPMTimesheetDay*)((((byte*)(_From)) + 16))), ref _To.m_Day, _Context);
                 highestRowID = *(((Int32*)((((byte*)(_From)) + 40))));
                 _To.m_CurrentHighestRowID = highestRowID;
             }
@@ -251,7 +249,7 @@ namespace HPMSdk
                     dayOffset = 0;
                     do
                     {
-                        HPMSdk.Module1.bpj(((HPMTimesheetDay*)(days + dayOffset)), ref _To.m_TimesheetDays[dayIndex], _Context);
+                        Module1.bpj(((HPMTimesheetDay*)(days + dayOffset)), ref _To.m_TimesheetDays[dayIndex], _Context);
                         dayIndex = (dayIndex + 1);
                         dayOffset = (dayOffset + 24);
                         bMoreDays = (dayIndex < dayCount);
@@ -318,7 +316,7 @@ namespace HPMSdk
                 rowValue = *(((Int32*)((((byte*)(_From)) + 16))));
                 _To.m_RowID = ((UInt32)(rowValue));
                 fieldValue = *(((Int32*)((((byte*)(_From)) + 20))));
-                _To.m_FieldID = ((EHPMTimesheetField)(fieldValue));
+                _To.m_FieldID = ((HPMSdk.EHPMTimesheetField)(fieldValue));
             }
         }
 
@@ -375,7 +373,7 @@ namespace HPMSdk
                     idValue = *(((Int32*)((((byte*)(_From)) + 12))));
                 }
                 _To.m_ResourceID = new HPMSdk.HPMUniqueID(idValue);
-                HPMSdk.Module1.bqf(((HPMChatRoom*)((((byte*)(_From)) + 16))), ref _To.m_ChatRoom, _Context);
+                Module1.bqf(((HPMChatRoom*)((((byte*)(_From)) + 16))), ref _To.m_ChatRoom, _Context);
                 messagePointer = ((UInt32)(*(((Int32*)((((byte*)(_From)) + 32))))));
                 if ((messagePointer != (UInt32)(0)) == true)
                 {
@@ -422,7 +420,7 @@ namespace HPMSdk
                 _To.m_ChangedByImpersonatedResourceID = new HPMSdk.HPMUniqueID(impersonatedValue);
                 lastChatID = *(((Int64*)((((byte*)(_From)) + 16))));
                 _To.m_LastChatID = lastChatID;
-                HPMSdk.Module1.bqf(((HPMChatRoom*)((((byte*)(_From)) + 24))), ref _To.m_ChatRoom, _Context);
+                Module1.bqf(((HPMChatRoom*)((((byte*)(_From)) + 24))), ref _To.m_ChatRoom, _Context);
             }
         }
 
@@ -481,7 +479,7 @@ namespace HPMSdk
                 _To.m_ResourceID = new HPMSdk.HPMUniqueID(idValue);
                 lastReadChatID = *(((Int64*)((((byte*)(_From)) + 16))));
                 _To.m_LastReadChatID = lastReadChatID;
-                HPMSdk.Module1.bqf(((HPMChatRoom*)((((byte*)(_From)) + 24))), ref _To.m_ChatRoom, _Context);
+                Module1.bqf(((HPMChatRoom*)((((byte*)(_From)) + 24))), ref _To.m_ChatRoom, _Context);
             }
         }
 
@@ -539,7 +537,7 @@ namespace HPMSdk
                 }
                 _To.m_ResourceID = new HPMSdk.HPMUniqueID(idValue);
                 statusValue = *(((Int32*)((((byte*)(_From)) + 16))));
-                _To.m_Status = ((EHPMChatOnlineStatus)(statusValue));
+                _To.m_Status = ((HPMSdk.EHPMChatOnlineStatus)(statusValue));
             }
         }
 
@@ -1278,4 +1276,3 @@ namespace HPMSdk
             }
         }
     }
-}

@@ -1,40 +1,5 @@
 internal partial class Module1
 {
-    internal static int CompareDashboardChartLimitByDataIdentifiers(
-      ref HPMSdk.HPMDashboardChartLimitByDataIdentifiers _Left,
-      ref HPMSdk.HPMDashboardChartLimitByDataIdentifiers _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
-    }
-
-    internal static int CompareDashboardChartLimitTime(
-      ref HPMSdk.HPMDashboardChartLimitTime _Left,
-      ref HPMSdk.HPMDashboardChartLimitTime _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
-    }
-
-    internal static int CompareDashboardChartLimitNumericValue(
-      ref HPMSdk.HPMDashboardChartLimitNumericValue _Left,
-      ref HPMSdk.HPMDashboardChartLimitNumericValue _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
-    }
-
-    internal static int CompareDashboardChartLimit(
-      ref HPMSdk.HPMDashboardChartLimit _Left,
-      ref HPMSdk.HPMDashboardChartLimit _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
-    }
 
     internal static int CompareDashboardChartDimensionSortMethod(
       ref HPMSdk.EHPMDashboardChartDimensionSortMethod _Left,
@@ -58,35 +23,6 @@ internal partial class Module1
       return num1 > num2 ? 1 : 0;
     }
 
-    internal static int CompareDashboardChartDimensionGroupExpansion(
-      ref HPMSdk.EHPMDashboardChartDimensionGroupExpansion _Left,
-      ref HPMSdk.EHPMDashboardChartDimensionGroupExpansion _Right)
-    {
-      int num1 = (int) _Left;
-      int num2 = (int) _Right;
-      if (num1 < num2)
-        return -1;
-      return num1 > num2 ? 1 : 0;
-    }
-
-    internal static int CompareDashboardChartForecastingConfig(
-      ref HPMSdk.HPMDashboardChartForecastingConfig _Left,
-      ref HPMSdk.HPMDashboardChartForecastingConfig _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
-    }
-
-    internal static int CompareDashboardChartFilter(
-      ref HPMSdk.HPMDashboardChartFilter _Left,
-      ref HPMSdk.HPMDashboardChartFilter _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
-    }
-
     internal static int CompareDashboardChartMeasureBurndownType(
       ref HPMSdk.EHPMDashboardChartMeasureBurndownType _Left,
       ref HPMSdk.EHPMDashboardChartMeasureBurndownType _Right)
@@ -107,58 +43,6 @@ internal partial class Module1
       if (num1 < num2)
         return -1;
       return num1 > num2 ? 1 : 0;
-    }
-
-    internal static int CompareDashboardChartDimension(
-      ref HPMSdk.HPMDashboardChartDimension _Left,
-      ref HPMSdk.HPMDashboardChartDimension _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
-    }
-
-    internal static int CompareDashboardChartMeasure(
-      ref HPMSdk.HPMDashboardChartMeasure _Left,
-      ref HPMSdk.HPMDashboardChartMeasure _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
-    }
-
-    internal static int CompareDashboardChartItemViewConfig(
-      ref HPMSdk.HPMDashboardChartItemViewConfig _Left,
-      ref HPMSdk.HPMDashboardChartItemViewConfig _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
-    }
-
-    internal static int CompareCommunicationChannelPacket(
-      ref HPMSdk.HPMCommunicationChannelPacket _Left,
-      ref HPMSdk.HPMCommunicationChannelPacket _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
-    }
-
-    internal static int CompareTimesheetDay(
-      ref HPMSdk.HPMTimesheetDay _Left,
-      ref HPMSdk.HPMTimesheetDay _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
-    }
-
-    internal static int CompareChatRoom(ref HPMSdk.HPMChatRoom _Left, ref HPMSdk.HPMChatRoom _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
     }
 
     internal static int CompareChangeCallbackWorkflowUpdateData(
@@ -206,15 +90,6 @@ internal partial class Module1
       return _Right < _Left ? 1 : 0;
     }
 
-    internal static int CompareDynamicCustomSettingsValues(
-      ref HPMSdk.HPMDynamicCustomSettingsValues _Left,
-      ref HPMSdk.HPMDynamicCustomSettingsValues _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
-    }
-
     internal static int CompareResourceFlag(
       ref HPMSdk.EHPMResourceFlag _Left,
       ref HPMSdk.EHPMResourceFlag _Right)
@@ -248,28 +123,6 @@ internal partial class Module1
       return num1 > num2 ? 1 : 0;
     }
 
-    internal static int CompareResourcePasswordFlag(
-      ref HPMSdk.EHPMResourcePasswordFlag _Left,
-      ref HPMSdk.EHPMResourcePasswordFlag _Right)
-    {
-      uint num1 = (uint) _Left;
-      uint num2 = (uint) _Right;
-      if (num1 < num2)
-        return -1;
-      return num1 > num2 ? 1 : 0;
-    }
-
-    internal static int CompareDataHistoryClientOrigin(
-      ref HPMSdk.EHPMDataHistoryClientOrigin _Left,
-      ref HPMSdk.EHPMDataHistoryClientOrigin _Right)
-    {
-      int num1 = (int) _Left;
-      int num2 = (int) _Right;
-      if (num1 < num2)
-        return -1;
-      return num1 > num2 ? 1 : 0;
-    }
-
     internal static int CompareProjectMethod(
       ref HPMSdk.EHPMProjectMethod _Left,
       ref HPMSdk.EHPMProjectMethod _Right)
@@ -292,37 +145,6 @@ internal partial class Module1
       return num1 > num2 ? 1 : 0;
     }
 
-    internal static int CompareProjectDefaultEditorMode(
-      ref HPMSdk.EHPMProjectDefaultEditorMode _Left,
-      ref HPMSdk.EHPMProjectDefaultEditorMode _Right)
-    {
-      int num1 = (int) _Left;
-      int num2 = (int) _Right;
-      if (num1 < num2)
-        return -1;
-      return num1 > num2 ? 1 : 0;
-    }
-
-    internal static int CompareProjectAgileTemplate(
-      ref HPMSdk.EHPMProjectAgileTemplate _Left,
-      ref HPMSdk.EHPMProjectAgileTemplate _Right)
-    {
-      int num1 = (int) _Left;
-      int num2 = (int) _Right;
-      if (num1 < num2)
-        return -1;
-      return num1 > num2 ? 1 : 0;
-    }
-
-    internal static int CompareProjectCustomColumnsColumnDropListItem(
-      ref HPMSdk.HPMProjectCustomColumnsColumnDropListItem _Left,
-      ref HPMSdk.HPMProjectCustomColumnsColumnDropListItem _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
-    }
-
     internal static int CompareProjectCustomColumnsColumnSdkData(
       ref HPMSdk.HPMProjectCustomColumnsColumnSDKData _Left,
       ref HPMSdk.HPMProjectCustomColumnsColumnSDKData _Right)
@@ -343,26 +165,6 @@ internal partial class Module1
       return num1 > num2 ? 1 : 0;
     }
 
-    internal static int CompareOptionalBoolean(
-      ref HPMSdk.EHPMOptionalBoolean _Left,
-      ref HPMSdk.EHPMOptionalBoolean _Right)
-    {
-      int num1 = (int) _Left;
-      int num2 = (int) _Right;
-      if (num1 < num2)
-        return -1;
-      return num1 > num2 ? 1 : 0;
-    }
-
-    internal static int CompareProjectWorkflowConnection(
-      ref HPMSdk.HPMProjectWorkflowConnection _Left,
-      ref HPMSdk.HPMProjectWorkflowConnection _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
-    }
-
     internal static int CompareProjectWorkflowObjectFlag(
       ref HPMSdk.EHPMProjectWorkflowObjectFlag _Left,
       ref HPMSdk.EHPMProjectWorkflowObjectFlag _Right)
@@ -374,51 +176,6 @@ internal partial class Module1
       return num1 > num2 ? 1 : 0;
     }
 
-    internal static int CompareProjectWorkflowRequiredField(
-      ref HPMSdk.HPMProjectWorkflowRequiredField _Left,
-      ref HPMSdk.HPMProjectWorkflowRequiredField _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
-    }
-
-    internal static int CompareWorkflowStatusChange(
-      ref HPMSdk.HPMWorkflowStatusChange _Left,
-      ref HPMSdk.HPMWorkflowStatusChange _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
-    }
-
-    internal static int CompareTaskFieldData(
-      ref HPMSdk.HPMTaskFieldData _Left,
-      ref HPMSdk.HPMTaskFieldData _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
-    }
-
-    internal static int CompareProjectWorkflowProperties(
-      ref HPMSdk.HPMProjectWorkflowProperties _Left,
-      ref HPMSdk.HPMProjectWorkflowProperties _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
-    }
-
-    internal static int CompareProjectWorkflowObject(
-      ref HPMSdk.HPMProjectWorkflowObject _Left,
-      ref HPMSdk.HPMProjectWorkflowObject _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
-    }
-
     internal static int CompareProjectDetailedAccessRuleFunction(
       ref HPMSdk.HPMProjectDetailedAccessRuleFunction _Left,
       ref HPMSdk.HPMProjectDetailedAccessRuleFunction _Right)
@@ -428,52 +185,9 @@ internal partial class Module1
       return _Right < _Left ? 1 : 0;
     }
 
-    internal static int CompareFloat(ref float _Left, ref float _Right)
-    {
-      if ((double) _Left < (double) _Right)
-        return -1;
-      return (double) _Left > (double) _Right ? 1 : 0;
-    }
-
-    internal static int CompareCustomStatisticsField(
-      ref HPMSdk.HPMCustomStatisticsField _Left,
-      ref HPMSdk.HPMCustomStatisticsField _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
-    }
-
     internal static int CompareProjectCustomStatisticsSampler(
       ref HPMSdk.HPMProjectCustomStatisticsSampler _Left,
       ref HPMSdk.HPMProjectCustomStatisticsSampler _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
-    }
-
-    internal static int CompareTaskCreateUnifiedReference(
-      ref HPMSdk.HPMTaskCreateUnifiedReference _Left,
-      ref HPMSdk.HPMTaskCreateUnifiedReference _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
-    }
-
-    internal static int CompareTaskChangeDispositionEntry(
-      ref HPMSdk.HPMTaskChangeDispositionEntry _Left,
-      ref HPMSdk.HPMTaskChangeDispositionEntry _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
-    }
-
-    internal static int CompareResourceAllocationHistoryEntry(
-      ref HPMSdk.HPMResourceAllocationHistoryEntry _Left,
-      ref HPMSdk.HPMResourceAllocationHistoryEntry _Right)
     {
       if (_Left < _Right)
         return -1;
@@ -501,24 +215,6 @@ internal partial class Module1
     internal static int CompareTaskPointsHistoryEntry(
       ref HPMSdk.HPMTaskPointsHistoryEntry _Left,
       ref HPMSdk.HPMTaskPointsHistoryEntry _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
-    }
-
-    internal static int CompareTaskLinkedToMilestones(
-      ref HPMSdk.HPMTaskLinkedToMilestones _Left,
-      ref HPMSdk.HPMTaskLinkedToMilestones _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
-    }
-
-    internal static int CompareTaskCustomSummaryValue(
-      ref HPMSdk.HPMTaskCustomSummaryValue _Left,
-      ref HPMSdk.HPMTaskCustomSummaryValue _Right)
     {
       if (_Left < _Right)
         return -1;
@@ -556,35 +252,6 @@ internal partial class Module1
       return _Right < _Left ? 1 : 0;
     }
 
-    internal static int CompareVersionControlMetaDataEntry(
-      ref HPMSdk.HPMVersionControlMetaDataEntry _Left,
-      ref HPMSdk.HPMVersionControlMetaDataEntry _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
-    }
-
-    internal static int CompareVersionControlAccessRightFlag(
-      ref HPMSdk.EHPMVersionControlAccessRightFlag _Left,
-      ref HPMSdk.EHPMVersionControlAccessRightFlag _Right)
-    {
-      uint num1 = (uint) _Left;
-      uint num2 = (uint) _Right;
-      if (num1 < num2)
-        return -1;
-      return num1 > num2 ? 1 : 0;
-    }
-
-    internal static int CompareVersionControlAccessRight(
-      ref HPMSdk.HPMVersionControlAccessRight _Left,
-      ref HPMSdk.HPMVersionControlAccessRight _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
-    }
-
     internal static int CompareVersionControlFileInfoFlag(
       ref HPMSdk.EHPMVersionControlFileInfoFlag _Left,
       ref HPMSdk.EHPMVersionControlFileInfoFlag _Right)
@@ -607,88 +274,12 @@ internal partial class Module1
       return num1 > num2 ? 1 : 0;
     }
 
-    internal static int CompareDataHistoryEntryFilter(
-      ref HPMSdk.HPMDataHistoryEntryFilter _Left,
-      ref HPMSdk.HPMDataHistoryEntryFilter _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
-    }
-
-    internal static int CompareDataHistoryFilter(
-      ref HPMSdk.HPMDataHistoryFilter _Left,
-      ref HPMSdk.HPMDataHistoryFilter _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
-    }
-
     internal static int CompareDataHistoryFlag(
       ref HPMSdk.EHPMDataHistoryFlag _Left,
       ref HPMSdk.EHPMDataHistoryFlag _Right)
     {
       uint num1 = (uint) _Left;
       uint num2 = (uint) _Right;
-      if (num1 < num2)
-        return -1;
-      return num1 > num2 ? 1 : 0;
-    }
-
-    internal static int CompareDataHistoryTimePosition(
-      ref HPMSdk.HPMDataHistoryTimePosition _Left,
-      ref HPMSdk.HPMDataHistoryTimePosition _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
-    }
-
-    internal static int CompareDataHistoryOrigin(
-      ref HPMSdk.EHPMDataHistoryOrigin _Left,
-      ref HPMSdk.EHPMDataHistoryOrigin _Right)
-    {
-      int num1 = (int) _Left;
-      int num2 = (int) _Right;
-      if (num1 < num2)
-        return -1;
-      return num1 > num2 ? 1 : 0;
-    }
-
-    internal static int CompareCommunicationChannelData(
-      ref HPMSdk.HPMCommunicationChannelData _Left,
-      ref HPMSdk.HPMCommunicationChannelData _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
-    }
-
-    internal static int CompareCertificateData(
-      ref HPMSdk.HPMCertificateData _Left,
-      ref HPMSdk.HPMCertificateData _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
-    }
-
-    internal static int CompareAuthenticationLoginNameEntry(
-      ref HPMSdk.HPMAuthenticationLoginNameEntry _Left,
-      ref HPMSdk.HPMAuthenticationLoginNameEntry _Right)
-    {
-      if (_Left < _Right)
-        return -1;
-      return _Right < _Left ? 1 : 0;
-    }
-
-    internal static int CompareEmailSecurityProtocol(
-      ref HPMSdk.EHPMEmailSecurityProtocol _Left,
-      ref HPMSdk.EHPMEmailSecurityProtocol _Right)
-    {
-      int num1 = (int) _Left;
-      int num2 = (int) _Right;
       if (num1 < num2)
         return -1;
       return num1 > num2 ? 1 : 0;
@@ -721,7 +312,7 @@ internal partial class Module1
       HPMReportSortGroupProperties* _To,
       HPMSdk.CManagedConvertContext* _Context)
     {
-      Module1.bxw(ref _From, _To, _Context);
+      Module1.bol(ref _From, _To, _Context);
     }
 
     internal static unsafe void MarshalFindCriteriaToNative(
@@ -729,7 +320,7 @@ internal partial class Module1
       HPMFindCriteria* _To,
       HPMSdk.CManagedConvertContext* _Context)
     {
-      Module1.bwp(ref _From, _To, _Context);
+      Module1.bnc(ref _From, _To, _Context);
     }
 
     internal static unsafe void MarshalTaskFieldDataToNative(
@@ -737,6 +328,6 @@ internal partial class Module1
       HPMTaskFieldData* _To,
       HPMSdk.CManagedConvertContext* _Context)
     {
-      Module1.bvo(ref _From, _To, _Context);
+      Module1.bmc(ref _From, _To, _Context);
     }
 }

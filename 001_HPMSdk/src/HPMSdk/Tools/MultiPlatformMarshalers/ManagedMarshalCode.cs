@@ -19,8 +19,8 @@ namespace HPMSdk
 			_To.m_SortMethod = (HPMSdk.EHPMDashboardChartDimensionSortMethod)(((int *)_From)[(28) / (4)]);
 			_To.m_SortDirection = (HPMSdk.EHPMDashboardChartDimensionSortDirection)(((int *)_From)[(32) / (4)]);
 			_To.m_GroupExpansion = (HPMSdk.EHPMDashboardChartDimensionGroupExpansion)(((int *)_From)[(36) / (4)]);
-			MRDHPMDashboardChartLimitNativeToManaged((global::HPMDashboardChartLimit *)((byte *)_From + 40), ref _To.m_Limit, _Context); // Limit 
-			MRDHPMDashboardChartForecastingConfigNativeToManaged((global::HPMDashboardChartForecastingConfig *)((byte *)_From + 80), ref _To.m_Forecasting, _Context); // Forecasting 
+			Module1.bse((global::HPMDashboardChartLimit *)((byte *)_From + 40), ref _To.m_Limit, _Context); // Limit 
+			Module1.ConvertForecastingConfigFromNative((global::HPMDashboardChartForecastingConfig *)((byte *)_From + 80), ref _To.m_Forecasting, _Context); // Forecasting 
 		}
 
 		internal static unsafe void MRDHPMDashboardChartMeasureNativeToManaged(global::HPMDashboardChartMeasure* _From, ref HPMSdk.HPMDashboardChartMeasure _To, HPMSdk.CManagedConvertContext* _Context)
@@ -29,7 +29,7 @@ namespace HPMSdk
 			_To.m_Category = (HPMSdk.EHPMDashboardChartMeasureCategory)(((int *)_From)[(0) / (4)]);
 			_To.m_CustomName = ((((int *)_From)[(4) / (4)]) != 0) ? new string((char *)(((int *)_From)[(4) / (4)])) : "";
 			_To.m_TimeRange = (HPMSdk.EHPMDashboardChartMeasureTimeRange)(((int *)_From)[(8) / (4)]);
-			MRDHPMDashboardChartLimitNativeToManaged((global::HPMDashboardChartLimit *)((byte *)_From + 16), ref _To.m_Limit, _Context); // Limit 
+			Module1.bse((global::HPMDashboardChartLimit *)((byte *)_From + 16), ref _To.m_Limit, _Context); // Limit 
 			_To.m_AllocationType = (HPMSdk.EHPMDashboardChartMeasureAllocationType)(((int *)_From)[(56) / (4)]);
 			{
 				int __Count = (((int *)_From)[(60) / (4)]);
@@ -44,7 +44,7 @@ namespace HPMSdk
 					_To.m_Identifiers[__Index].m_ContainerID = new HPMSdk.HPMUniqueID(((int *)__Item)[(8) / (4)]);
 				}
 			} // Identifiers 
-			MRDHPMDashboardChartFilterNativeToManaged((global::HPMDashboardChartFilter *)((byte *)_From + 72), ref _To.m_Filter, _Context); // Filter 
+			Module1.bsm((global::HPMDashboardChartFilter *)((byte *)_From + 72), ref _To.m_Filter, _Context); // Filter 
 			_To.m_BurndownType = (HPMSdk.EHPMDashboardChartMeasureBurndownType)(((int *)_From)[(208) / (4)]);
 			_To.m_AggregationFunction = (HPMSdk.EHPMDashboardChartMeasureAggregationFunction)(((int *)_From)[(212) / (4)]);
 			_To.m_ScaleByFinalValue = (((double *)_From)[(216) / (8)]);
@@ -60,7 +60,7 @@ namespace HPMSdk
 				System.Array.Resize<HPMSdk.HPMDashboardChartFilter>(ref _To.m_Filters, __Count);
 				byte* __Items = (byte *)(((int *)_From)[(8) / (4)]);
 				for (int __Index = 0; __Index < __Count; ++__Index)
-					MRDHPMDashboardChartFilterNativeToManaged((global::HPMDashboardChartFilter *)(__Items + __Index * 136), ref _To.m_Filters[__Index], _Context);
+					Module1.bsm((global::HPMDashboardChartFilter *)(__Items + __Index * 136), ref _To.m_Filters[__Index], _Context);
 			} // Filters 
 			{
 				int __Count = (((int *)_From)[(12) / (4)]);
@@ -76,7 +76,7 @@ namespace HPMSdk
 				for (int __Index = 0; __Index < __Count; ++__Index)
 					MRDHPMDashboardChartMeasureNativeToManaged((global::HPMDashboardChartMeasure *)(__Items + __Index * 232), ref _To.m_Measures[__Index], _Context);
 			} // Measures 
-			MRDHPMDashboardChartItemViewConfigNativeToManaged((global::HPMDashboardChartItemViewConfig *)((byte *)_From + 28), ref _To.m_ItemViewConfig, _Context); // ItemViewConfig 
+			Module1.bsi((global::HPMDashboardChartItemViewConfig *)((byte *)_From + 28), ref _To.m_ItemViewConfig, _Context); // ItemViewConfig 
 			_To.m_bSupressZeroValues = (((int *)_From)[(48) / (4)]) != 0;
 			_To.m_ShowHistoricalDataFromDate = (ulong)(((long *)_From)[(56) / (8)]);
 			_To.m_EarliestSampledTime = (ulong)(((long *)_From)[(64) / (8)]);

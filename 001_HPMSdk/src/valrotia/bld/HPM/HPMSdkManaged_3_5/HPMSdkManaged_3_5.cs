@@ -20,7 +20,7 @@ internal struct HPMResourceDefinition
 internal unsafe struct HPMResourceDefinitionList
 {
 	public int m_nResources;
-	public HPMResourceDefinition* m_pResources;
+	public Ptr32<HPMResourceDefinition> m_pResources;
 }
 
 [StructLayout(LayoutKind.Sequential)]
@@ -49,7 +49,7 @@ internal struct HPMCustomWorkDay
 internal unsafe struct HPMCustomWorkingDays
 {
 	public int m_nChangedDays;
-	public HPMCustomWorkDay* m_pChangedDays;
+	public Ptr32<HPMCustomWorkDay> m_pChangedDays;
 }
 
 [StructLayout(LayoutKind.Sequential)]
@@ -65,7 +65,7 @@ internal struct HPMCustomWorkHoursDay
 internal unsafe struct HPMCustomWorkingHours
 {
 	public int m_nChangedDays;
-	public HPMCustomWorkHoursDay* m_pChangedDays;
+	public Ptr32<HPMCustomWorkHoursDay> m_pChangedDays;
 }
 
 [StructLayout(LayoutKind.Sequential)]
@@ -73,7 +73,7 @@ internal unsafe struct HPMHolidayYear
 {
 	public int m_Year;
 	public int m_nDays;
-	public HPMHoliday* m_pDays;
+	public Ptr32<HPMHoliday> m_pDays;
 }
 
 [StructLayout(LayoutKind.Sequential)]
@@ -91,7 +91,7 @@ internal unsafe struct HPMCustomSettingValue
 {
 	public int m_bIsDefault;
 	public int m_bSecretValue;
-	public char* m_pValue;
+	public Ptr32<char> m_pValue;
 }
 
 [StructLayout(LayoutKind.Sequential)]
@@ -125,7 +125,7 @@ internal struct HPMFindCriteriaDataHeader
 internal unsafe struct HPMFindCriteriaTypeText
 {
 	public HPMFindCriteriaDataHeader m_Header;
-	public char* m_pText;
+	public Ptr32<char> m_pText;
 }
 
 [StructLayout(LayoutKind.Sequential)]
@@ -151,7 +151,7 @@ internal unsafe struct HPMFindCriteriaTypeDate
 	public ulong m_Date;
 	public ulong m_ToDate;
 	public int m_Range;
-	public char* m_pText;
+	public Ptr32<char> m_pText;
 }
 
 [StructLayout(LayoutKind.Sequential)]
@@ -166,7 +166,7 @@ internal unsafe struct HPMFindCriteriaTypeDroplist
 {
 	public HPMFindCriteriaDataHeader m_Header;
 	public int m_nListItems;
-	public HPMFindCriteriaDataListItem* m_pListItems;
+	public Ptr32<HPMFindCriteriaDataListItem> m_pListItems;
 }
 
 [StructLayout(LayoutKind.Sequential)]
@@ -174,7 +174,7 @@ internal unsafe struct HPMFindCriteriaTypeMultiSelectDroplist
 {
 	public HPMFindCriteriaDataHeader m_Header;
 	public int m_nListItems;
-	public HPMFindCriteriaDataListItem* m_pListItems;
+	public Ptr32<HPMFindCriteriaDataListItem> m_pListItems;
 }
 
 [StructLayout(LayoutKind.Sequential)]

@@ -322,7 +322,7 @@ internal partial class Module1
 		reportEmails = (HPMProjectEmailSettings*)((int*)_From + 11);
 		do
 		{
-			csr((char**)reportEmails, ref _To.m_ProjectReport_SendToEmailsExtra[reportIndex], _Context);
+			ConvertStringFromNative((char**)reportEmails, ref _To.m_ProjectReport_SendToEmailsExtra[reportIndex], _Context);
 			reportIndex++;
 			reportEmails = (HPMProjectEmailSettings*)((nint)reportEmails + 4);
 		}
@@ -418,7 +418,7 @@ internal partial class Module1
 		cbf((HPMProjectWorkflowProperties*)((int*)_From + 3), ref _To.m_Properties, _Context);
 		ref HPMSdk.HPMUniqueID mCreatedByResource = ref _To.m_CreatedByResource;
 		mCreatedByResource = new HPMSdk.HPMUniqueID(*(int*)((nint)_From + 24));
-		bkb((HPMResourceDefinitionList*)((int*)_From + 7), ref _To.m_ResourceList, _Context);
+		GlobalFunctions.ConvertFromNative((HPMResourceDefinitionList*)((int*)_From + 7), ref _To.m_ResourceList, _Context);
 		count = *(int*)((nint)_From + 36);
 		System.Array.Resize(ref _To.m_WorkflowObjects, count);
 		index = 0;
