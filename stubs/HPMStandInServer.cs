@@ -38,6 +38,13 @@ namespace HPMSdk.StandIn
                 m_Databases[_Database][_ResourceName] = _Password;
         }
 
+        // The native SDK objects (untranslated strings, variant data, contexts) that handle objects share and have
+        // not let go yet.
+        public static int SharedObjectsAlive
+        {
+            get { return Volatile.Read(ref NativeModule.s_SharedObjects); }
+        }
+
         public int OpenSessions
         {
             get { lock (m_Sessions) return m_Sessions.Count; }

@@ -21,6 +21,9 @@ namespace HPMSdk
 
    unsafe internal static class NativeModule
    {
+      // Native SDK objects that handle objects share and that no handle has let go yet.
+      internal static int s_SharedObjects;
+
       public static void* Allocate(ulong _Size) => NativeHeap.Allocate((long)_Size);
 
       public static void Free(void* _p) => NativeHeap.Free(_p);
@@ -76,7 +79,10 @@ namespace HPMSdk
       // variant data, a context): the copy lives until the last handle that shares it lets go.
       public static void* CopyObject(void* _pObject)
       {
-         return _pObject != null ? NativeHeap.Duplicate(_pObject) : null;
+         if (_pObject == null)
+            return null;
+         Interlocked.Increment(ref s_SharedObjects);
+         return NativeHeap.Duplicate(_pObject);
       }
 
       // Drops one reference to a shared native SDK object; the last one deletes the object.
@@ -84,7 +90,11 @@ namespace HPMSdk
       {
          if (Interlocked.Decrement(ref _pRef->m_lReferences) != 0)
             return false;
-         Free(_pRef->m_pPtr);
+         if (_pRef->m_pPtr != null)
+         {
+            Free(_pRef->m_pPtr);
+            Interlocked.Decrement(ref s_SharedObjects);
+         }
          _pRef->m_pPtr = null;
          return true;
       }

@@ -47,5 +47,24 @@ namespace HPMSdk.Tests
             Assert.True(page != pageClone);
             Assert.Equal(4, page.m_ResourceID.m_ID);
         }
+
+        // The compare rules that the operators of the value classes call: unique IDs by ID, a field decides
+        // only when the fields before it are equal, enums by value, false before true, handles by what they hold.
+        [Fact]
+        public void CompareRulesOrderFieldByField()
+        {
+            HPMChangeCallbackData_ResourceLockFlagsChange locks = new HPMChangeCallbackData_ResourceLockFlagsChange { m_ChangedByResourceID = 5, m_ResourceID = 9 };
+            Assert.True(locks < new HPMChangeCallbackData_ResourceLockFlagsChange { m_ChangedByResourceID = 6, m_ResourceID = 1 });
+            Assert.True(locks > new HPMChangeCallbackData_ResourceLockFlagsChange { m_ChangedByResourceID = 5, m_ResourceID = 8 });
+            Assert.False(locks < new HPMChangeCallbackData_ResourceLockFlagsChange { m_ChangedByResourceID = 5, m_ResourceID = 9 });
+
+            HPMDataHistoryEntry entry = new HPMDataHistoryEntry { m_Origin = EHPMDataHistoryOrigin.None };
+            HPMDataHistoryEntry later = new HPMDataHistoryEntry { m_Origin = EHPMDataHistoryOrigin.Unknown };
+            Assert.True(entry < later);
+            Assert.False(later < entry);
+            HPMDataHistoryEntry recorded = new HPMDataHistoryEntry { m_bHasDataRecorded = true };
+            Assert.True(entry < recorded);
+            Assert.True(entry == new HPMDataHistoryEntry());
+        }
     }
 }

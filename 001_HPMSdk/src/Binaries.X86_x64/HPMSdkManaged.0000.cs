@@ -16,7 +16,7 @@ internal partial class Module1
 			unsafeStringSize1 = (*(System.UInt32*)((System.Byte*) (_From) + 16));
 			if (unsafeStringSize1 != 0u)
 			{
-				_To.m_Name = new System.String((System.SByte*)*(System.Int32*)((System.Byte*) (_From) + 16), 0, (Int32)unsafeStringSize1);
+				_To.m_Name = new System.String((System.SByte*)*(System.Int32*)((System.Byte*) (_From) + 16));
 			}
 			else
 			{
@@ -187,7 +187,7 @@ internal partial class Module1
 			unsafeStringSize1 = (*(System.UInt32*)((System.Byte*) (_From) + 24));
 			if (unsafeStringSize1 != 0u)
 			{
-				_To.m_Comment = new System.String((System.SByte*)*(System.Int32*)((System.Byte*) (_From) + 24), 0, (Int32)unsafeStringSize1);
+				_To.m_Comment = new System.String((System.SByte*)*(System.Int32*)((System.Byte*) (_From) + 24));
 			}
 			else
 			{
@@ -293,7 +293,7 @@ internal partial class Module1
 			unsafeStringSize1 = (*(System.UInt32*)((System.Byte*) (_From) + 0));
 			if (unsafeStringSize1 != 0u)
 			{
-				_To.m_Path = new System.String((System.SByte*)*(System.Int32*)((System.Byte*) (_From) + 0), 0, (Int32)unsafeStringSize1);
+				_To.m_Path = new System.String((System.SByte*)*(System.Int32*)((System.Byte*) (_From) + 0));
 			}
 			else
 			{
@@ -302,7 +302,7 @@ internal partial class Module1
 			unsafeStringSize1 = (*(System.UInt32*)((System.Byte*) (_From) + 4));
 			if (unsafeStringSize1 != 0u)
 			{
-				_To.m_Value = new System.String((System.SByte*)*(System.Int32*)((System.Byte*) (_From) + 4), 0, (Int32)unsafeStringSize1);
+				_To.m_Value = new System.String((System.SByte*)*(System.Int32*)((System.Byte*) (_From) + 4));
 			}
 			else
 			{
@@ -403,7 +403,7 @@ internal partial class Module1
 						unsafeStringSize1 = (*(System.UInt32*)((System.Byte*) (unsafeArrayElement1) + 4));
 						if (unsafeStringSize1 != 0u)
 						{
-							_To.m_Languages[index_1].m_CustomLanguageID = new System.String((System.SByte*)*(System.Int32*)((System.Byte*) (unsafeArrayElement1) + 4), 0, (Int32)unsafeStringSize1);
+							_To.m_Languages[index_1].m_CustomLanguageID = new System.String((System.SByte*)*(System.Int32*)((System.Byte*) (unsafeArrayElement1) + 4));
 						}
 						else
 						{
@@ -497,7 +497,7 @@ internal partial class Module1
 			unsafeStringSize1 = (*(System.UInt32*)((System.Byte*) (_From) + 64));
 			if (unsafeStringSize1 != 0u)
 			{
-				_To.m_Theme = new System.String((System.SByte*)*(System.Int32*)((System.Byte*) (_From) + 64), 0, (Int32)unsafeStringSize1);
+				_To.m_Theme = new System.String((System.SByte*)*(System.Int32*)((System.Byte*) (_From) + 64));
 			}
 			else
 			{
