@@ -16,6 +16,9 @@ namespace HPMSdk.Tests
         public void HandleObjectsShareTheNativeObjectAndReleaseItOnce()
         {
             using StandInSession open = new StandInSession(50311);
+            // Handle objects that earlier tests dropped let go of their objects when they are finalized.
+            System.GC.Collect();
+            System.GC.WaitForPendingFinalizers();
             int alive = HPMStandInServer.SharedObjectsAlive;
             HPMUntranslatedString message = open.Send<HPMChangeCallbackData_ProjectDisplayUserMessage>(EHPMChangeCallbackOperation.ProjectDisplayUserMessage, Message(1001)).m_Message;
             HPMUntranslatedString other = open.Send<HPMChangeCallbackData_ProjectDisplayUserMessage>(EHPMChangeCallbackOperation.ProjectDisplayUserMessage, Message(1001)).m_Message;
