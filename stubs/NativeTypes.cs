@@ -1,11 +1,7 @@
-// Stand-in for the native SDK's header: the native types that the wrapper points at. Types that the wrapper
-// only passes around or reads by raw offset need just their name; their x86 layout is laid out by the
-// stand-in SDK itself.
-#pragma warning disable 0649
+// Stand-in for the native SDK's header: the native types that the wrapper only points at, passes on or
+// reads by raw offset, so they need just their name (NativeHeader.cs holds those read by field name). gk is
+// the native holder of a GCHandle, qi a std::tr1 reference count.
 
-internal struct HPMRightClickContext { }
-internal struct HPMDynamicCustomSettingsContext { }
-internal struct HPMNotificationSubscription { }
 internal struct _HPMSessionLock { }
 internal struct HPMChangeCallbackData_AuthenticationProtocolBegin { }
 internal struct HPMChangeCallbackData_AuthenticationResolveCredentials { }
@@ -24,7 +20,14 @@ internal struct HPMChangeCallbackData_ClientExecuteURL { }
 internal struct HPMChangeCallbackData_ClientSyncDone { }
 internal struct HPMChangeCallbackData_CommunicationChannelPacketDropped { }
 internal struct HPMChangeCallbackData_CommunicationChannelPacketReceived { }
+internal struct HPMChangeCallbackData_CommunicationChannelRegisterFailed { }
+internal struct HPMChangeCallbackData_CommunicationChannelsChanged { }
+internal struct HPMChangeCallbackData_CustomTaskStatusNotification { }
+internal struct HPMChangeCallbackData_DashboardChartReceive { }
 internal struct HPMChangeCallbackData_DataHistoryReceived { }
+internal struct HPMChangeCallbackData_DynamicCustomSettingsNotification { }
+internal struct HPMChangeCallbackData_DynamicCustomSettingsValueChanged { }
+internal struct HPMChangeCallbackData_DynamicCustomSettingsValuesRequestResponse { }
 internal struct HPMChangeCallbackData_GlobalCustomSettingsChange { }
 internal struct HPMChangeCallbackData_GlobalCustomSettingsUnregister { }
 internal struct HPMChangeCallbackData_GlobalCustomSettingsValueChange { }
@@ -34,10 +37,12 @@ internal struct HPMChangeCallbackData_GlobalServerNameChange { }
 internal struct HPMChangeCallbackData_GlobalStatisticsSettingsChange { }
 internal struct HPMChangeCallbackData_GlobalTimesheetConfigChange { }
 internal struct HPMChangeCallbackData_GlobalWorkflowsDeleted { }
+internal struct HPMChangeCallbackData_IDNoLongerExists { }
 internal struct HPMChangeCallbackData_ProjectAgilePriorityCustomColumnChange { }
 internal struct HPMChangeCallbackData_ProjectCreate { }
 internal struct HPMChangeCallbackData_ProjectCustomSettingsValueChange { }
 internal struct HPMChangeCallbackData_ProjectDelete { }
+internal struct HPMChangeCallbackData_ProjectDisplayUserMessage { }
 internal struct HPMChangeCallbackData_ProjectPropertiesChange { }
 internal struct HPMChangeCallbackData_ProjectReportsChange { }
 internal struct HPMChangeCallbackData_ProjectResourceCustomSettingsValueChange { }
@@ -61,6 +66,8 @@ internal struct HPMChangeCallbackData_ResourceLockFlagsChange { }
 internal struct HPMChangeCallbackData_ResourcePreferredLanguageChange { }
 internal struct HPMChangeCallbackData_ResourcePropertiesChange { }
 internal struct HPMChangeCallbackData_ResourceTimesheetPeriodDataDelete { }
+internal struct HPMChangeCallbackData_RightClickDisplayTaskMenu { }
+internal struct HPMChangeCallbackData_RightClickDisplayWorkflowStepMenu { }
 internal struct HPMChangeCallbackData_TaskChange { }
 internal struct HPMChangeCallbackData_TaskChangeCustomColumnData { }
 internal struct HPMChangeCallbackData_TaskChangeDisposition { }
@@ -75,6 +82,7 @@ internal struct HPMChangeCallbackData_TaskConnectionChangeType { }
 internal struct HPMChangeCallbackData_TaskConnectionDelete { }
 internal struct HPMChangeCallbackData_TaskCreateComment { }
 internal struct HPMChangeCallbackData_TaskCreateUnified { }
+internal struct HPMChangeCallbackData_TaskCreateUnifiedTask { }
 internal struct HPMChangeCallbackData_TaskDelete { }
 internal struct HPMChangeCallbackData_TaskDeleteComment { }
 internal struct HPMChangeCallbackData_TaskEditComment { }
@@ -86,6 +94,7 @@ internal struct HPMChangeCallbackData_TaskRefConnect { }
 internal struct HPMChangeCallbackData_TaskRefDelete { }
 internal struct HPMChangeCallbackData_TimesheetGetDateRangeResponse { }
 internal struct HPMChangeCallbackData_TimesheetRowChange { }
+internal struct HPMChangeCallbackData_UserNotMemberOfProject { }
 internal struct HPMChangeCallbackData_VersionControlAddFilesResponse { }
 internal struct HPMChangeCallbackData_VersionControlAllCommandsFinished { }
 internal struct HPMChangeCallbackData_VersionControlCheckInFilesResponse { }
@@ -101,12 +110,17 @@ internal struct HPMChangeCallbackData_VersionControlRestoreDeletedFilesResponse 
 internal struct HPMChangeCallbackData_VersionControlRollbackFileResponse { }
 internal struct HPMChangeCallbackData_VersionControlSetAccessRightsResponse { }
 internal struct HPMChangeCallbackData_VersionControlSyncFilesResponse { }
+internal struct HPMChangeCallbackData_VersionControlUploadAvatarFilesResponse { }
 internal struct HPMChangeCallbackData_VersionControlWarnCheckOutShouldSync { }
 internal struct HPMChangeCallbackData_VersionControlWarnFileOverwriteDelete { }
 internal struct HPMChatRoom { }
+internal struct HPMCommunicationChannelData { }
 internal struct HPMCommunicationChannelEnum { }
+internal struct HPMCommunicationChannelPacket { }
 internal struct HPMCommunicationChannelProperties { }
+internal struct HPMCustomStatisticsField { }
 internal struct HPMDashboardChartComputationConfig { }
+internal struct HPMDashboardChartDataIdentifier { }
 internal struct HPMDashboardChartDimension { }
 internal struct HPMDashboardChartFilter { }
 internal struct HPMDashboardChartForecastingConfig { }
@@ -118,24 +132,32 @@ internal struct HPMDashboardChartMeasure { }
 internal struct HPMDashboardChartPresentationConfig { }
 internal struct HPMDashboardChartResultSet { }
 internal struct HPMDashboardChartResultSetDimensions { }
+internal struct HPMDashboardChartResultSetElementInfo { }
 internal struct HPMDashboardChartResultSetMeasures { }
 internal struct HPMDashboardChartResultSetRow { }
+internal struct HPMDashboardChartResultSetValue { }
 internal struct HPMDashboardPageLayout { }
+internal struct HPMDashboardPageLayoutChart { }
 internal struct HPMDashboardPageLayoutColumn { }
 internal struct HPMDataHistoryEntry { }
+internal struct HPMDynamicCustomSettingsContext { }
 internal struct HPMDynamicCustomSettingsValue { }
 internal struct HPMDynamicCustomSettingsValues { }
 internal struct HPMFindCriteria { }
+internal struct HPMFindCriteriaData { }
 internal struct HPMGlobalEmailSettings { }
 internal struct HPMLanguages { }
 internal struct HPMLastAssignedInWorkflowStatus { }
 internal struct HPMLastAssignedInWorkflowStatuses { }
 internal struct HPMMD5Checksum { }
 internal struct HPMMilestoneSummary { }
+internal struct HPMNotificationSubscription { }
 internal struct HPMProjectCustomColumnAncestry { }
+internal struct HPMProjectCustomColumnAncestryEntry { }
 internal struct HPMProjectCustomColumns { }
 internal struct HPMProjectCustomColumnsColumn { }
 internal struct HPMProjectCustomColumnsColumnDropListItem { }
+internal struct HPMProjectCustomColumnsColumnSDKData { }
 internal struct HPMProjectCustomStatisticsSampler { }
 internal struct HPMProjectCustomStatisticsSettings { }
 internal struct HPMProjectDetailedAccessRule { }
@@ -147,54 +169,26 @@ internal struct HPMProjectSettings { }
 internal struct HPMProjectWallGroup { }
 internal struct HPMProjectWallGroups { }
 internal struct HPMProjectWallSettings { }
+internal struct HPMProjectWorkflowObject { }
 internal struct HPMProjectWorkflowProperties { }
 internal struct HPMProjectWorkflowSettings { }
 internal struct HPMProjectWorkflowStructure { }
+internal struct HPMProjectWorkflowStructureTask { }
 internal struct HPMReport { }
 internal struct HPMReportEmailProperties { }
 internal struct HPMReports { }
+internal struct HPMRightClickContext { }
 internal struct HPMSessionInfo { }
 internal struct HPMStatisticsCustomStatisticsFrequency { }
+internal struct HPMStatisticsCustomStatisticsFrequencyEntry { }
 internal struct HPMStatisticsMultiFrequency { }
+internal struct HPMStatisticsMultiFrequencyEntry { }
 internal struct HPMTaskCreateUnifiedReference { }
 internal struct HPMTaskCustomSummaryValue { }
 internal struct gk { }
 internal struct qi { }
-internal struct HPMChangeCallbackData_TaskCreateUnifiedTask { }
-internal struct HPMCommunicationChannelData { }
-internal struct HPMCommunicationChannelPacket { }
-internal struct HPMCustomStatisticsField { }
-internal struct HPMDashboardChartDataIdentifier { }
-internal struct HPMDashboardChartResultSetElementInfo { }
-internal struct HPMDashboardChartResultSetValue { }
-internal struct HPMDashboardPageLayoutChart { }
-internal struct HPMProjectCustomColumnAncestryEntry { }
-internal struct HPMProjectCustomColumnsColumnSDKData { }
-internal struct HPMProjectWorkflowObject { }
-internal struct HPMProjectWorkflowStructureTask { }
-internal struct HPMStatisticsCustomStatisticsFrequencyEntry { }
-internal struct HPMStatisticsMultiFrequencyEntry { }
-internal struct HPMFindCriteriaData { }
-internal struct HPMChangeCallbackData_CommunicationChannelRegisterFailed { }
-internal struct HPMChangeCallbackData_CommunicationChannelsChanged { }
-internal struct HPMChangeCallbackData_CustomTaskStatusNotification { }
-internal struct HPMChangeCallbackData_DashboardChartReceive { }
-internal struct HPMChangeCallbackData_DynamicCustomSettingsNotification { }
-internal struct HPMChangeCallbackData_DynamicCustomSettingsValueChanged { }
-internal struct HPMChangeCallbackData_DynamicCustomSettingsValuesRequestResponse { }
-internal struct HPMChangeCallbackData_IDNoLongerExists { }
-internal struct HPMChangeCallbackData_ProjectDisplayUserMessage { }
-internal struct HPMChangeCallbackData_RightClickDisplayTaskMenu { }
-internal struct HPMChangeCallbackData_RightClickDisplayWorkflowStepMenu { }
-internal struct HPMChangeCallbackData_UserNotMemberOfProject { }
-internal struct HPMChangeCallbackData_VersionControlUploadAvatarFilesResponse { }
 
-// The header as the 8.3.2 interface converters name it.
-namespace HPMSdkInternalUnmanaged
-{
-}
-
-// The header namespace that managedimpl/Module1.cs imports; its types are the global ones above.
+// The header namespace that managedimpl/Module1.cs imports; its types are the global ones.
 namespace hpmtypes
 {
 }

@@ -44,7 +44,7 @@ namespace HPMSdk
 
       if (pRefOrigObject.m_pRef != null)
       {
-        global::HPMNotificationSubscription* pObject = (global::HPMNotificationSubscription*)(((void**)pRefOrigObject.m_pRef)[1]);
+        global::HPMNotificationSubscription* pObject = (global::HPMNotificationSubscription*)pRefOrigObject.m_pRef->m_pPtr;
         return pObject;
       }
       else
