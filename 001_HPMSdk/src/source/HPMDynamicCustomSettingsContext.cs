@@ -20,20 +20,12 @@ namespace HPMSdk
 
 		public static bool operator ==(HPMDynamicCustomSettingsContext _Left, HPMDynamicCustomSettingsContext _Right)
 		{
-			if ((object)_Right == null)
-				return (object)_Left == null;
-			if ((object)_Left == null)
-				return false;
-			return HPMHelper_RefOriginalObject.Compare(_Left.m_RefOrigObject, _Right.m_RefOrigObject) == 0;
+			return HPMHelper_RefOriginalObject.Compare(_Left?.m_RefOrigObject, _Right?.m_RefOrigObject) == 0;
 		}
 
 		public static bool operator <(HPMDynamicCustomSettingsContext _Left, HPMDynamicCustomSettingsContext _Right)
 		{
-			if ((object)_Left == null)
-				return (object)_Right != null;
-			if ((object)_Right == null)
-				return false;
-			return HPMHelper_RefOriginalObject.Compare(_Left.m_RefOrigObject, _Right.m_RefOrigObject) < 0;
+			return HPMHelper_RefOriginalObject.Compare(_Left?.m_RefOrigObject, _Right?.m_RefOrigObject) < 0;
 		}
 
 		private HPMHelper_RefOriginalObject m_RefOrigObject;

@@ -195,21 +195,13 @@ namespace HPMSdk
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool operator ==(HPMFindCriteriaData _Left, HPMFindCriteriaData _Right)
 		{
-			if ((object)_Right == null)
-				return (object)_Left == null;
-			if ((object)_Left == null)
-				return false;
-			return HPMHelper_RefOriginalObject.Compare(_Left.m_RefOrigObject, _Right.m_RefOrigObject) == 0;
+			return HPMHelper_RefOriginalObject.Compare(_Left?.m_RefOrigObject, _Right?.m_RefOrigObject) == 0;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool operator <(HPMFindCriteriaData _Left, HPMFindCriteriaData _Right)
 		{
-			if ((object)_Left == null)
-				return (object)_Right != null;
-			if ((object)_Right == null)
-				return false;
-			return HPMHelper_RefOriginalObject.Compare(_Left.m_RefOrigObject, _Right.m_RefOrigObject) < 0;
+			return HPMHelper_RefOriginalObject.Compare(_Left?.m_RefOrigObject, _Right?.m_RefOrigObject) < 0;
 		}
 
 		private readonly HPMHelper_RefOriginalObject m_RefOrigObject;

@@ -100,20 +100,12 @@ public partial class HPMSessionLock : ICloneable, IDisposable
 {
 	public static bool operator ==(HPMSessionLock _Left, HPMSessionLock _Right)
 	{
-		if ((object)_Right == null)
-			return (object)_Left == null;
-		if ((object)_Left == null)
-			return false;
-		return HPMHelper_RefOriginalObject.Compare(_Left.m_RefOrigObject, _Right.m_RefOrigObject) == 0;
+		return HPMHelper_RefOriginalObject.Compare(_Left?.m_RefOrigObject, _Right?.m_RefOrigObject) == 0;
 	}
 
 	public static bool operator <(HPMSessionLock _Left, HPMSessionLock _Right)
 	{
-		if ((object)_Left == null)
-			return (object)_Right != null;
-		if ((object)_Right == null)
-			return false;
-		return HPMHelper_RefOriginalObject.Compare(_Left.m_RefOrigObject, _Right.m_RefOrigObject) < 0;
+		return HPMHelper_RefOriginalObject.Compare(_Left?.m_RefOrigObject, _Right?.m_RefOrigObject) < 0;
 	}
 
 	private readonly HPMHelper_RefOriginalObject m_RefOrigObject = new HPMHelper_RefOriginalObject();

@@ -23,9 +23,12 @@ namespace HPMSdk
          }
       }
 
-      // Orders two handle objects by the native object that they hold; holding none comes first.
+      // Orders two handle objects by the native object that they hold: no handle object first, then one
+      // that holds none.
       unsafe internal static int Compare(HPMHelper_RefOriginalObject _Left, HPMHelper_RefOriginalObject _Right)
       {
+         if (_Left == null || _Right == null)
+            return (_Left != null ? 1 : 0) - (_Right != null ? 1 : 0);
          ulong left = _Left.m_pRef != null ? (ulong)_Left.m_pRef->m_pPtr : 0;
          ulong right = _Right.m_pRef != null ? (ulong)_Right.m_pRef->m_pPtr : 0;
          return left.CompareTo(right);
